@@ -16,7 +16,7 @@ using Telerik.Web.UI;
 using Telerik.Web.UI.GridExcelBuilder;
 using System.Drawing;
 
-public partial class passwords_Shared_viewpasswords : Page
+public partial class passwords_Shared_viewpasswords
 {
     #region Page Events
 
@@ -431,7 +431,7 @@ public partial class passwords_Shared_viewpasswords : Page
     }
 
     // Field 8 shown as a masked password
-    private GridTemplateColumn CreateGenericField8PasswordColumn()
+    protected GridTemplateColumn CreateGenericField8PasswordColumn()
     {
         return CreateTemplateColumn("GenericField8", "GenericField8Password", "Field 8", BuildGenericField8PasswordTemplate);
     }
@@ -444,7 +444,7 @@ public partial class passwords_Shared_viewpasswords : Page
     }
 
     // Field 8 shown as a launch icon for the url
-    private GridTemplateColumn CreateGenericField8UrlImageColumn()
+    protected GridTemplateColumn CreateGenericField8UrlImageColumn()
     {
         GridTemplateColumn column = CreateTemplateColumn("GenericField8", "GenericField8URL1", "Field 8", BuildGenericField8UrlImageTemplate);
         column.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
@@ -503,7 +503,7 @@ public partial class passwords_Shared_viewpasswords : Page
     }
 
     // Field 8 shown as a text hyperlink for the url
-    private GridTemplateColumn CreateGenericField8UrlTextColumn()
+    protected GridTemplateColumn CreateGenericField8UrlTextColumn()
     {
         return CreateTemplateColumn("GenericField8", "GenericField8URL2", "Field 8", BuildGenericField8UrlTextTemplate);
     }
@@ -528,7 +528,7 @@ public partial class passwords_Shared_viewpasswords : Page
     }
 
     // Field 8 shown as a date
-    private GridDateTimeColumn CreateGenericField8DateColumn()
+    protected GridDateTimeColumn CreateGenericField8DateColumn()
     {
         GridDateTimeColumn column = new GridDateTimeColumn();
         column.DataField = "GenericField8";
@@ -546,7 +546,7 @@ public partial class passwords_Shared_viewpasswords : Page
     }
 
     // Field 9 shown as plain text
-    private GridTemplateColumn CreateGenericField9Column()
+    protected GridTemplateColumn CreateGenericField9Column()
     {
         return CreateTemplateColumn("GenericField9", "GenericField9", "Field 9", BuildGenericField9Template);
     }
@@ -569,7 +569,7 @@ public partial class passwords_Shared_viewpasswords : Page
     }
 
     // Field 9 shown as a masked password with copy to clipboard
-    private GridTemplateColumn CreateGenericField9PasswordColumn()
+    protected GridTemplateColumn CreateGenericField9PasswordColumn()
     {
         return CreateTemplateColumn("GenericField9", "GenericField9Password", "Field 9", BuildGenericField9PasswordTemplate);
     }

@@ -17,7 +17,7 @@ using System.Net.Security;
 using System.DirectoryServices.AccountManagement;
 using System.DirectoryServices;
 
-public partial class passwords_Shared_viewpasswords : Page
+public partial class passwords_Shared_viewpasswords
 {
     // Field 9 shown as a launch icon that opens the URL in a new window
     protected GridTemplateColumn CreateGenericField9LaunchUrlColumn()

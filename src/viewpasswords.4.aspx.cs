@@ -1,7 +1,7 @@
 using Telerik.Web.UI;
 using System.Web;
 
-public partial class passwords_Shared_viewpasswords : System.Web.UI.Page
+public partial class passwords_Shared_viewpasswords
 {
 
 }

@@ -206,11 +206,6 @@ public partial class passwords_Shared_viewpasswords : SharedPage
         }
     }
     
-    protected void Page_Load(object sender, EventArgs e)
-    {
-
-    }
-
     protected void btnSearch_Click(object sender, EventArgs e)
     {
         rgPasswordList.MasterTableView.FilterExpression = "";

@@ -740,6 +740,18 @@ namespace ASP {
             // lets the checkbox column select more than one record.
             __ctrl.AllowMultiRowSelection = true;
             
+            __ctrl.NeedDataSource += new Telerik.Web.UI.GridNeedDataSourceEventHandler(this.rgPasswordList_NeedDataSource);
+            __ctrl.ItemDataBound += new Telerik.Web.UI.GridItemEventHandler(this.rgPasswordList_ItemDataBound);
+            __ctrl.ItemDataBound += new Telerik.Web.UI.GridItemEventHandler(this.PasswordListGrid_ItemDataBound);
+            __ctrl.ItemCreated += new Telerik.Web.UI.GridItemEventHandler(this.rgPasswordList_ItemCreated);
+            __ctrl.ItemCreated += new Telerik.Web.UI.GridItemEventHandler(this.PasswordListGrid_ItemCreated);
+            __ctrl.ColumnCreated += new Telerik.Web.UI.GridColumnCreatedEventHandler(this.rgPasswordList_ColumnCreated);
+            __ctrl.GroupsBeingLoaded += new Telerik.Web.UI.GridGroupsBeingLoadedEventHandler(this.rgPasswordList_GroupsBeingLoaded);
+            __ctrl.ItemCommand += new Telerik.Web.UI.GridCommandEventHandler(this.PasswordListGrid_ItemCommand);
+            __ctrl.SortCommand += new Telerik.Web.UI.GridSortCommandEventHandler(this.PasswordListGrid_SortCommand);
+            __ctrl.DataBound += new System.EventHandler(this.PasswordListGrid_DataBound);
+            __ctrl.Init += new System.EventHandler(this.PasswordListGrid_Init);
+            
             Telerik.Web.UI.GridTableView __ctrl1 = ((Telerik.Web.UI.GridTableView)(__ctrl.MasterTableView));
             
             this.__BuildControl__control205(__ctrl1);

@@ -77,12 +77,6 @@ namespace ASP
             return literal;
         }
 
-        private static string EncodeScriptUrlArgument(object value)
-        {
-            string text = Convert.ToString(value, CultureInfo.CurrentCulture);
-            return HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(text).Replace("%", "%25"));
-        }
-
         public void DataBindGenericField6URL1LinkStart(object sender, EventArgs e)
         {
             DataBoundLiteralControl literal = (DataBoundLiteralControl)sender;

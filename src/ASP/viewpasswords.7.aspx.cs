@@ -1,0 +1,1215 @@
+namespace ASP {
+    
+    
+    public partial class passwords_shared_viewpasswords_aspx : global::passwords_Shared_viewpasswords {
+        
+        // ---- Field 3: columns 313-332 ----
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control320() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(1, 1);
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control320);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 84036, 51, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control320(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, global::System.Convert.ToString(this.MaskPassword(this.Eval("GenericField3").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControl__control319() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "MaskedGenericField3Button";
+            @__ctrl.CssClass = "wordwrap";
+            @__ctrl.ToolTip = "Click to Show or Hide Password";
+            @__ctrl.OnClientClick = "initiateShowHidePassword(this.id, this.innerHTML); return false;";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-right: 13px; float: left; text-decoration: none; color: #777777; padding-right: 3px;");
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control320();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control319);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 83241, 863, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control319(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.WebControls.LinkButton target;
+            target = ((global::System.Web.UI.WebControls.LinkButton)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("hiddenValues", global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), "", this.MaskPassword(this.Eval("GenericField3").ToString()), this.GetPasswordStrengthText2(this.Eval("GenericField3").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), "", false) == 0), "false", "true"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control321() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            <div id=\"d_clip_container\" style=\"display: ");
+            @__ctrl.SetStaticString(1, ";\">\r\n                                                <div class=\"multiple\" id=\'");
+            @__ctrl.SetStaticString(2, "\' clipValue=\"\" commandargument=\"");
+            @__ctrl.SetStaticString(3, "\" title=\"Copy password to clipboard\"></div>\r\n                                            </div>\r\n                                        ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control321);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 84104, 650, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control321(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(1, global::System.Convert.ToString(global::Passwordstate.Crypto.XOREncryption("9119", this.Eval("GenericField3").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(2, global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}", "GenericField3Password", global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString()), this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control317(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control318();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.LinkButton @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control319();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control321();
+            @__parser.AddParsedSubObject(@__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control316() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control317), null);
+            @__ctrl.DataField = "GenericField3";
+            @__ctrl.UniqueName = "GenericField3Password";
+            @__ctrl.SortExpression = "GenericField3";
+            @__ctrl.HeaderText = "Field 3";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control324() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                         <a href=\"javascript: MM_openBrWindow(\'");
+            @__ctrl.SetStaticString(1, "\', \'");
+            @__ctrl.SetStaticString(2, "\');\" onmouseover=\"status=\'\'; return true;\" style=\"display: ");
+            @__ctrl.SetStaticString(3, ";\">\r\n                                                ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control324);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 85399, 316, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control324(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField3")));
+            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
+            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControl__control325() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LaunchURLImageGen3";
+            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ImageUrl = "/images/black-internet-16.png";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "vertical-align: text-top;");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control325);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 85768, 257, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control325(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.WebControls.Image target;
+            target = ((global::System.Web.UI.WebControls.Image)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", global::System.Convert.ToString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control326() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                         </a>\r\n                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 86025, 89, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControl__control327() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "URLFillerGen3";
+            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ImageUrl = "~/images/spacer.gif";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("title", "");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control327);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 86114, 248, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control327(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.WebControls.Image target;
+            target = ((global::System.Web.UI.WebControls.Image)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), "", false) == 0), "True", "False"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control328() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 86362, 42, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control323(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control324();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Image @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control325();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control326();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.WebControls.Image @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control327();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control328();
+            @__parser.AddParsedSubObject(@__ctrl5);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control322() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control323), null);
+            @__ctrl.DataField = "GenericField3";
+            @__ctrl.UniqueName = "GenericField3URL1";
+            @__ctrl.SortExpression = "GenericField3";
+            @__ctrl.HeaderText = "Field 3";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control331() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            <a href=\"javascript: MM_openBrWindow(\'");
+            @__ctrl.SetStaticString(1, "\', \'");
+            @__ctrl.SetStaticString(2, "\');\" class=\"GridHyperlink\" onmouseover=\"status=\'\'; return true;\">\r\n                                                ");
+            @__ctrl.SetStaticString(3, "</a>\r\n                                        ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control331);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 86876, 498, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control331(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField3")));
+            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
+            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf(((object)global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()) == (object)global::System.DBNull.Value | (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString(), "", false) == 0)), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField3"))), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control330(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control331();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control329() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control330), null);
+            @__ctrl.DataField = "GenericField3";
+            @__ctrl.UniqueName = "GenericField3URL2";
+            @__ctrl.SortExpression = "GenericField3";
+            @__ctrl.HeaderText = "Field 3";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridDateTimeColumn __BuildControl__control332() {
+            global::Telerik.Web.UI.GridDateTimeColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridDateTimeColumn();
+            ((global::Telerik.Web.UI.GridBoundColumn)(@__ctrl)).DataField = "GenericField3";
+            @__ctrl.UniqueName = "GenericField3Date";
+            @__ctrl.SortExpression = "GenericField3";
+            @__ctrl.HeaderText = "Field 3";
+            @__ctrl.DataType = typeof(global::System.DateTime);
+            ((global::Telerik.Web.UI.GridEditableColumn)(@__ctrl)).ConvertEmptyStringToNull = true;
+            @__ctrl.ItemStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.HeaderStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.FilterControlWidth = new global::System.Web.UI.WebControls.Unit(110D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.AutoPostBackOnFilter = false;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        // ---- Field 4: columns 333-352 ----
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control335() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            ");
+            @__ctrl.SetStaticString(1, "\r\n                                        ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control335);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 88188, 219, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control335(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField4").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control334(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control335();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control333() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control334), null);
+            @__ctrl.DataField = "GenericField4";
+            @__ctrl.UniqueName = "GenericField4";
+            @__ctrl.SortExpression = "GenericField4";
+            @__ctrl.HeaderText = "Field 4";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control338() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                            ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 88854, 46, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control340() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(1, 1);
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control340);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 89695, 51, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control340(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, global::System.Convert.ToString(this.MaskPassword(this.Eval("GenericField4").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControl__control339() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "MaskedGenericField4Button";
+            @__ctrl.CssClass = "wordwrap";
+            @__ctrl.ToolTip = "Click to Show or Hide Password";
+            @__ctrl.OnClientClick = "initiateShowHidePassword(this.id, this.innerHTML); return false;";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-right: 13px; float: left; text-decoration: none; color: #777777; padding-right: 3px;");
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control340();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control339);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 88900, 863, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control339(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.WebControls.LinkButton target;
+            target = ((global::System.Web.UI.WebControls.LinkButton)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("hiddenValues", global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), "", this.MaskPassword(this.Eval("GenericField4").ToString()), this.GetPasswordStrengthText2(this.Eval("GenericField4").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "false", "true"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control341() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            <div id=\"d_clip_container\" style=\"display: ");
+            @__ctrl.SetStaticString(1, ";\">\r\n                                                <div class=\"multiple\" id=\'");
+            @__ctrl.SetStaticString(2, "\' clipValue=\"\" commandargument=\"");
+            @__ctrl.SetStaticString(3, "\" title=\"Copy password to clipboard\"></div>\r\n                                            </div>\r\n                                        ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control341);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 89763, 650, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control341(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(1, global::System.Convert.ToString(global::Passwordstate.Crypto.XOREncryption("9119", this.Eval("GenericField4").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(2, global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}", "GenericField4Password", global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString()), this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control337(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control338();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.LinkButton @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control339();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control341();
+            @__parser.AddParsedSubObject(@__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control336() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control337), null);
+            @__ctrl.DataField = "GenericField4";
+            @__ctrl.UniqueName = "GenericField4Password";
+            @__ctrl.SortExpression = "GenericField4";
+            @__ctrl.HeaderText = "Field 4";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control344() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                         <a href=\"javascript: MM_openBrWindow(\'");
+            @__ctrl.SetStaticString(1, "\', \'");
+            @__ctrl.SetStaticString(2, "\');\" onmouseover=\"status=\'\'; return true;\" style=\"display: ");
+            @__ctrl.SetStaticString(3, ";\">\r\n                                                ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control344);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 91058, 316, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control344(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField4")));
+            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
+            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControl__control345() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LaunchURLImageGen4";
+            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ImageUrl = "/images/black-internet-16.png";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "vertical-align: text-top;");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control345);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 91427, 257, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control345(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.WebControls.Image target;
+            target = ((global::System.Web.UI.WebControls.Image)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", global::System.Convert.ToString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control346() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                         </a>\r\n                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 91684, 89, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControl__control347() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "URLFillerGen4";
+            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ImageUrl = "~/images/spacer.gif";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("title", "");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control347);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 91773, 248, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control347(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.WebControls.Image target;
+            target = ((global::System.Web.UI.WebControls.Image)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "True", "False"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control348() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 92021, 42, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control343(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control344();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Image @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control345();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control346();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.WebControls.Image @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control347();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control348();
+            @__parser.AddParsedSubObject(@__ctrl5);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control342() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control343), null);
+            @__ctrl.DataField = "GenericField4";
+            @__ctrl.UniqueName = "GenericField4URL1";
+            @__ctrl.SortExpression = "GenericField4";
+            @__ctrl.HeaderText = "Field 4";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control351() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            <a href=\"javascript: MM_openBrWindow(\'");
+            @__ctrl.SetStaticString(1, "\', \'");
+            @__ctrl.SetStaticString(2, "\');\" class=\"GridHyperlink\" onmouseover=\"status=\'\'; return true;\">\r\n                                                ");
+            @__ctrl.SetStaticString(3, "</a>\r\n                                        ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control351);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 92535, 498, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control351(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField4")));
+            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
+            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf(((object)global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()) == (object)global::System.DBNull.Value | (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString(), "", false) == 0)), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField4"))), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control350(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control351();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control349() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control350), null);
+            @__ctrl.DataField = "GenericField4";
+            @__ctrl.UniqueName = "GenericField4URL2";
+            @__ctrl.SortExpression = "GenericField4";
+            @__ctrl.HeaderText = "Field 4";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridDateTimeColumn __BuildControl__control352() {
+            global::Telerik.Web.UI.GridDateTimeColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridDateTimeColumn();
+            ((global::Telerik.Web.UI.GridBoundColumn)(@__ctrl)).DataField = "GenericField4";
+            @__ctrl.UniqueName = "GenericField4Date";
+            @__ctrl.SortExpression = "GenericField4";
+            @__ctrl.HeaderText = "Field 4";
+            @__ctrl.DataType = typeof(global::System.DateTime);
+            ((global::Telerik.Web.UI.GridEditableColumn)(@__ctrl)).ConvertEmptyStringToNull = true;
+            @__ctrl.ItemStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.HeaderStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.FilterControlWidth = new global::System.Web.UI.WebControls.Unit(110D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.AutoPostBackOnFilter = false;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        // ---- Field 5: columns 353-372 ----
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control355() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            ");
+            @__ctrl.SetStaticString(1, "\r\n                                        ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control355);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 93846, 219, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control355(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField5").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control354(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control355();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control353() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control354), null);
+            @__ctrl.DataField = "GenericField5";
+            @__ctrl.UniqueName = "GenericField5";
+            @__ctrl.SortExpression = "GenericField5";
+            @__ctrl.HeaderText = "Field 5";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control358() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                            ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 94512, 46, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control360() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(1, 1);
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control360);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 95353, 51, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control360(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, global::System.Convert.ToString(this.MaskPassword(this.Eval("GenericField5").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControl__control359() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "MaskedGenericField5Button";
+            @__ctrl.CssClass = "wordwrap";
+            @__ctrl.ToolTip = "Click to Show or Hide Password";
+            @__ctrl.OnClientClick = "initiateShowHidePassword(this.id, this.innerHTML); return false;";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-right: 13px; float: left; text-decoration: none; color: #777777; padding-right: 3px;");
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control360();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control359);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 94558, 863, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control359(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.WebControls.LinkButton target;
+            target = ((global::System.Web.UI.WebControls.LinkButton)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("hiddenValues", global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), "", this.MaskPassword(this.Eval("GenericField5").ToString()), this.GetPasswordStrengthText2(this.Eval("GenericField5").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "false", "true"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control361() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            <div id=\"d_clip_container\" style=\"display: ");
+            @__ctrl.SetStaticString(1, ";\">\r\n                                                <div class=\"multiple\" id=\'");
+            @__ctrl.SetStaticString(2, "\' clipValue=\"\" commandargument=\"");
+            @__ctrl.SetStaticString(3, "\" title=\"Copy password to clipboard\"></div>\r\n                                            </div>\r\n                                        ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control361);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 95421, 650, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control361(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(1, global::System.Convert.ToString(global::Passwordstate.Crypto.XOREncryption("9119", this.Eval("GenericField5").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(2, global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}", "GenericField5Password", global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString()), this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control357(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control358();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.LinkButton @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control359();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control361();
+            @__parser.AddParsedSubObject(@__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control356() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control357), null);
+            @__ctrl.DataField = "GenericField5";
+            @__ctrl.UniqueName = "GenericField5Password";
+            @__ctrl.SortExpression = "GenericField5";
+            @__ctrl.HeaderText = "Field 5";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control364() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                         <a href=\"javascript: MM_openBrWindow(\'");
+            @__ctrl.SetStaticString(1, "\', \'");
+            @__ctrl.SetStaticString(2, "\');\" onmouseover=\"status=\'\'; return true;\" style=\"display: ");
+            @__ctrl.SetStaticString(3, ";\">\r\n                                                ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control364);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 96716, 316, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control364(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField5")));
+            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
+            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControl__control365() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "LaunchURLImageGen5";
+            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ImageUrl = "/images/black-internet-16.png";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "vertical-align: text-top;");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control365);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 97085, 257, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control365(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.WebControls.Image target;
+            target = ((global::System.Web.UI.WebControls.Image)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", global::System.Convert.ToString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control366() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                         </a>\r\n                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 97342, 89, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControl__control367() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "URLFillerGen5";
+            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ImageUrl = "~/images/spacer.gif";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("title", "");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control367);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 97431, 248, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control367(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.WebControls.Image target;
+            target = ((global::System.Web.UI.WebControls.Image)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "True", "False"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control368() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 97679, 42, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control363(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control364();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Image @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control365();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control366();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.WebControls.Image @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control367();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control368();
+            @__parser.AddParsedSubObject(@__ctrl5);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control362() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control363), null);
+            @__ctrl.DataField = "GenericField5";
+            @__ctrl.UniqueName = "GenericField5URL1";
+            @__ctrl.SortExpression = "GenericField5";
+            @__ctrl.HeaderText = "Field 5";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control371() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            <a href=\"javascript: MM_openBrWindow(\'");
+            @__ctrl.SetStaticString(1, "\', \'");
+            @__ctrl.SetStaticString(2, "\');\" class=\"GridHyperlink\" onmouseover=\"status=\'\'; return true;\">\r\n                                                ");
+            @__ctrl.SetStaticString(3, "</a>\r\n                                        ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control371);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 98193, 498, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control371(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField5")));
+            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
+            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf(((object)global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()) == (object)global::System.DBNull.Value | (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString(), "", false) == 0)), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField5"))), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control370(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control371();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control369() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control370), null);
+            @__ctrl.DataField = "GenericField5";
+            @__ctrl.UniqueName = "GenericField5URL2";
+            @__ctrl.SortExpression = "GenericField5";
+            @__ctrl.HeaderText = "Field 5";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridDateTimeColumn __BuildControl__control372() {
+            global::Telerik.Web.UI.GridDateTimeColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridDateTimeColumn();
+            ((global::Telerik.Web.UI.GridBoundColumn)(@__ctrl)).DataField = "GenericField5";
+            @__ctrl.UniqueName = "GenericField5Date";
+            @__ctrl.SortExpression = "GenericField5";
+            @__ctrl.HeaderText = "Field 5";
+            @__ctrl.DataType = typeof(global::System.DateTime);
+            ((global::Telerik.Web.UI.GridEditableColumn)(@__ctrl)).ConvertEmptyStringToNull = true;
+            @__ctrl.ItemStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.HeaderStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.FilterControlWidth = new global::System.Web.UI.WebControls.Unit(110D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.AutoPostBackOnFilter = false;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        // ---- Field 6: text column 373-375, password children 378-380 ----
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control375() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            ");
+            @__ctrl.SetStaticString(1, "\r\n                                        ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control375);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 99504, 219, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control375(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField6").ToString()), "", false) == 0), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField6").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control374(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control375();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control373() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control374), null);
+            @__ctrl.DataField = "GenericField6";
+            @__ctrl.UniqueName = "GenericField6";
+            @__ctrl.SortExpression = "GenericField6";
+            @__ctrl.HeaderText = "Field 6";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control378() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                            ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 100170, 46, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control380() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(1, 1);
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control380);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 101011, 51, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control380(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.DataBoundLiteralControl target;
+            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            target.SetDataBoundString(0, global::System.Convert.ToString(this.MaskPassword(this.Eval("GenericField6").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControl__control379() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "MaskedGenericField6Button";
+            @__ctrl.CssClass = "wordwrap";
+            @__ctrl.ToolTip = "Click to Show or Hide Password";
+            @__ctrl.OnClientClick = "initiateShowHidePassword(this.id, this.innerHTML); return false;";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-right: 13px; float: left; text-decoration: none; color: #777777; padding-right: 3px;");
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control380();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control379);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 100216, 863, false });
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control379(object sender, global::System.EventArgs e) {
+            global::Telerik.Web.UI.GridItem Container;
+            global::System.Web.UI.WebControls.LinkButton target;
+            target = ((global::System.Web.UI.WebControls.LinkButton)(sender));
+            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
+            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("hiddenValues", global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), "", this.MaskPassword(this.Eval("GenericField6").ToString()), this.GetPasswordStrengthText2(this.Eval("GenericField6").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField6").ToString()), "", false) == 0), "false", "true"));
+        }
+        
+        // ---- Builders whose bodies exist under readable names or in the base class ----
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control275() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            ");
+            @__ctrl.SetStaticString(1, "\r\n                                        ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control275);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 70935, 219, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control376() {
+            return this.BuildGenericField6PasswordColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control382() {
+            return this.BuildGenericField6URL1Column();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control389() {
+            return this.BuildGenericField6URL2Column();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridDateTimeColumn __BuildControl__control392() {
+            return this.BuildGenericField6DateColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control393() {
+            return this.BuildGenericField7Column();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control398() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = this.BuildMaskedGenericField7Spacing();
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 105829, 46, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControl__control399() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = this.BuildMaskedGenericField7Button();
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 105875, 863, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control401() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = this.BuildGenericField7Clipboard();
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 106738, 650, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control416() {
+            return this.CreateGenericField8PasswordColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control422() {
+            return this.CreateGenericField8UrlImageColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control429() {
+            return this.CreateGenericField8UrlTextColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridDateTimeColumn __BuildControl__control432() {
+            return this.CreateGenericField8DateColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control433() {
+            return this.CreateGenericField9Column();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control436() {
+            return this.CreateGenericField9PasswordColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control442() {
+            return this.CreateGenericField9LaunchUrlColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control449() {
+            return this.CreateGenericField9UrlTextColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridDateTimeColumn __BuildControl__control452() {
+            return this.CreateGenericField9DateColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control453() {
+            return this.CreateGenericField10TextColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control456() {
+            return this.CreateGenericField10PasswordColumn();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control464() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                         <a href=\"javascript: MM_openBrWindow(\'");
+            @__ctrl.SetStaticString(1, "\', \'");
+            @__ctrl.SetStaticString(2, "\');\" onmouseover=\"status=\'\'; return true;\" style=\"display: ");
+            @__ctrl.SetStaticString(3, ";\">\r\n                                                ");
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control464);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 125104, 318, false });
+            return @__ctrl;
+        }
+    }
+}

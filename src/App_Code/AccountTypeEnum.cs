@@ -1,0 +1,9 @@
+namespace Passwordstate.UI
+{
+    // Users.AccountType
+    public enum AccountTypeEnum
+    {
+        Standard = 0,
+        FullAdministrator = 1
+    }
+}
