@@ -11,7 +11,7 @@ PG="Host=127.0.0.1;Port=55432;Username=postgres;Database=passwords"
 SQLSERVER="$ROOT/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll"
 
 stop() {
-    for p in "$RUN_DIR"/*.pid; do [ -f "$p" ] && kill "$(cat "$p")" 2>/dev/null; rm -f "$p"; done
+    for p in "$RUN_DIR"/*.pid "$RUN_DIR"/ldap/slapd.pid; do [ -f "$p" ] && kill "$(cat "$p")" 2>/dev/null; rm -f "$p"; done
     [ -d "$RUN_DIR/pg" ] && su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg -m fast stop" >/dev/null 2>&1 || true
     return 0
 }
@@ -28,7 +28,7 @@ if [ ! -d "$RUN_DIR/pg" ]; then
     FIRST=1
 fi
 chmod 755 "$RUN_DIR"
-su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg -w -l $RUN_DIR/postgres.log -o \"-p 55432 -k $RUN_DIR -c listen_addresses=127.0.0.1\" start" > /dev/null
+su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg -w -l $RUN_DIR/pg/postgres.log -o \"-p 55432 -k $RUN_DIR -c listen_addresses=127.0.0.1\" start" > /dev/null
 if [ -n "$FIRST" ]; then
     su postgres -c "$PG_BIN/createdb -h 127.0.0.1 -p 55432 passwords"
     dotnet "$SQLSERVER" --load "$PG" "$ROOT/src/App_Data/schema.sql" "$ROOT/src/App_Data/data.sql" > "$RUN_DIR/load.log"

@@ -11,6 +11,9 @@ using Telerik.Web.UI;
 
 public partial class passwords_Shared_viewpasswords
 {
+    // Mono's System.Web has no Control.ValidateRequestMode; web.config's validateRequest="false" turns request validation off there
+    public new ValidateRequestMode ValidateRequestMode { get; set; }
+
     protected override void OnInit(EventArgs e)
     {
         InitializeCustomColumns();

@@ -14,7 +14,6 @@ namespace ASP {
             string[] dependencies;
             ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/Shared/viewpasswords.aspx";
             if ((global::ASP.passwords_shared_viewpasswords_aspx.@__initialized == false)) {
-                global::ASP.passwords_shared_viewpasswords_aspx.@__stringResource = this.ReadStringResource();
                 dependencies = new string[1];
                 dependencies[0] = "~/passwords/Shared/viewpasswords.aspx";
                 global::ASP.passwords_shared_viewpasswords_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);

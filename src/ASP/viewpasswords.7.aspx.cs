@@ -1,6 +1,5 @@
 namespace ASP {
-    
-    
+
     public partial class passwords_shared_viewpasswords_aspx : global::passwords_Shared_viewpasswords {
         
         // ---- Field 3: columns 313-332 ----
@@ -103,21 +102,7 @@ namespace ASP {
             @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
             return @__ctrl;
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control324() {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
-            @__ctrl.TemplateControl = this;
-            @__ctrl.SetStaticString(0, "\r\n                                         <a href=\"javascript: MM_openBrWindow(\'");
-            @__ctrl.SetStaticString(1, "\', \'");
-            @__ctrl.SetStaticString(2, "\');\" onmouseover=\"status=\'\'; return true;\" style=\"display: ");
-            @__ctrl.SetStaticString(3, ";\">\r\n                                                ");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control324);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 85399, 316, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBind__control324(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.DataBoundLiteralControl target;
@@ -127,22 +112,7 @@ namespace ASP {
             target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
             target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.Image __BuildControl__control325() {
-            global::System.Web.UI.WebControls.Image @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.Image();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "LaunchURLImageGen3";
-            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.ImageUrl = "/images/black-internet-16.png";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "vertical-align: text-top;");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control325);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 85768, 257, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBinding__control325(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.WebControls.Image target;
@@ -150,31 +120,7 @@ namespace ASP {
             Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
             ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", global::System.Convert.ToString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl __BuildControl__control326() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                         </a>\r\n                                        ");
-            @__ctrl.TemplateControl = this;
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 86025, 89, true });
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.Image __BuildControl__control327() {
-            global::System.Web.UI.WebControls.Image @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.Image();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "URLFillerGen3";
-            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.ImageUrl = "~/images/spacer.gif";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("title", "");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control327);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 86114, 248, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBinding__control327(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.WebControls.Image target;
@@ -182,34 +128,16 @@ namespace ASP {
             Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
             target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), "", false) == 0), "True", "False"));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl __BuildControl__control328() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                        ");
-            @__ctrl.TemplateControl = this;
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 86362, 42, true });
-            return @__ctrl;
-        }
-        
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control323(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control324();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control245();
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::System.Web.UI.WebControls.Image @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control325();
+            global::System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control246();
             @__parser.AddParsedSubObject(@__ctrl2);
-            global::System.Web.UI.LiteralControl @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control326();
-            @__parser.AddParsedSubObject(@__ctrl3);
-            global::System.Web.UI.WebControls.Image @__ctrl4;
-            @__ctrl4 = this.__BuildControl__control327();
-            @__parser.AddParsedSubObject(@__ctrl4);
-            global::System.Web.UI.LiteralControl @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control328();
-            @__parser.AddParsedSubObject(@__ctrl5);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -217,32 +145,14 @@ namespace ASP {
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control323), null);
-            @__ctrl.DataField = "GenericField3";
-            @__ctrl.UniqueName = "GenericField3URL1";
-            @__ctrl.SortExpression = "GenericField3";
-            @__ctrl.HeaderText = "Field 3";
-            @__ctrl.DataType = typeof(string);
-            @__ctrl.AutoPostBackOnFilter = true;
-            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.UniqueName = "ChangePasswordType";
+            @__ctrl.HeaderText = "Change Type";
+            @__ctrl.AllowFiltering = false;
             @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control331() {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
-            @__ctrl.TemplateControl = this;
-            @__ctrl.SetStaticString(0, "\r\n                                            <a href=\"javascript: MM_openBrWindow(\'");
-            @__ctrl.SetStaticString(1, "\', \'");
-            @__ctrl.SetStaticString(2, "\');\" class=\"GridHyperlink\" onmouseover=\"status=\'\'; return true;\">\r\n                                                ");
-            @__ctrl.SetStaticString(3, "</a>\r\n                                        ");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control331);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 86876, 498, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBind__control331(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.DataBoundLiteralControl target;
@@ -255,9 +165,9 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control330(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control331();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control247();
             @__parser.AddParsedSubObject(@__ctrl1);
         }
         
@@ -266,13 +176,11 @@ namespace ASP {
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control330), null);
-            @__ctrl.DataField = "GenericField3";
-            @__ctrl.UniqueName = "GenericField3URL2";
-            @__ctrl.SortExpression = "GenericField3";
-            @__ctrl.HeaderText = "Field 3";
-            @__ctrl.DataType = typeof(string);
-            @__ctrl.AutoPostBackOnFilter = true;
-            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.UniqueName = "LockedOutStatus";
+            @__ctrl.HeaderText = "Locked";
+            @__ctrl.AllowFiltering = false;
+            @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
         
@@ -446,21 +354,7 @@ namespace ASP {
             @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
             return @__ctrl;
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control344() {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
-            @__ctrl.TemplateControl = this;
-            @__ctrl.SetStaticString(0, "\r\n                                         <a href=\"javascript: MM_openBrWindow(\'");
-            @__ctrl.SetStaticString(1, "\', \'");
-            @__ctrl.SetStaticString(2, "\');\" onmouseover=\"status=\'\'; return true;\" style=\"display: ");
-            @__ctrl.SetStaticString(3, ";\">\r\n                                                ");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control344);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 91058, 316, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBind__control344(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.DataBoundLiteralControl target;
@@ -470,22 +364,7 @@ namespace ASP {
             target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
             target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.Image __BuildControl__control345() {
-            global::System.Web.UI.WebControls.Image @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.Image();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "LaunchURLImageGen4";
-            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.ImageUrl = "/images/black-internet-16.png";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "vertical-align: text-top;");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control345);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 91427, 257, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBinding__control345(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.WebControls.Image target;
@@ -493,31 +372,7 @@ namespace ASP {
             Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
             ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", global::System.Convert.ToString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl __BuildControl__control346() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                         </a>\r\n                                        ");
-            @__ctrl.TemplateControl = this;
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 91684, 89, true });
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.Image __BuildControl__control347() {
-            global::System.Web.UI.WebControls.Image @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.Image();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "URLFillerGen4";
-            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.ImageUrl = "~/images/spacer.gif";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("title", "");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control347);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 91773, 248, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBinding__control347(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.WebControls.Image target;
@@ -525,34 +380,16 @@ namespace ASP {
             Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
             target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "True", "False"));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl __BuildControl__control348() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                        ");
-            @__ctrl.TemplateControl = this;
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 92021, 42, true });
-            return @__ctrl;
-        }
-        
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control343(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control344();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control249();
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::System.Web.UI.WebControls.Image @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control345();
+            global::System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control250();
             @__parser.AddParsedSubObject(@__ctrl2);
-            global::System.Web.UI.LiteralControl @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control346();
-            @__parser.AddParsedSubObject(@__ctrl3);
-            global::System.Web.UI.WebControls.Image @__ctrl4;
-            @__ctrl4 = this.__BuildControl__control347();
-            @__parser.AddParsedSubObject(@__ctrl4);
-            global::System.Web.UI.LiteralControl @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control348();
-            @__parser.AddParsedSubObject(@__ctrl5);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -560,13 +397,9 @@ namespace ASP {
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control343), null);
-            @__ctrl.DataField = "GenericField4";
-            @__ctrl.UniqueName = "GenericField4URL1";
-            @__ctrl.SortExpression = "GenericField4";
-            @__ctrl.HeaderText = "Field 4";
-            @__ctrl.DataType = typeof(string);
-            @__ctrl.AutoPostBackOnFilter = true;
-            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.UniqueName = "Managed";
+            @__ctrl.HeaderText = "Managed";
+            @__ctrl.AllowFiltering = false;
             @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
@@ -681,25 +514,7 @@ namespace ASP {
             @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
             return @__ctrl;
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl __BuildControl__control358() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                            ");
-            @__ctrl.TemplateControl = this;
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 94512, 46, true });
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control360() {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(1, 1);
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control360);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 95353, 51, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBind__control360(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.DataBoundLiteralControl target;
@@ -707,27 +522,7 @@ namespace ASP {
             Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
             target.SetDataBoundString(0, global::System.Convert.ToString(this.MaskPassword(this.Eval("GenericField5").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.LinkButton __BuildControl__control359() {
-            global::System.Web.UI.WebControls.LinkButton @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "MaskedGenericField5Button";
-            @__ctrl.CssClass = "wordwrap";
-            @__ctrl.ToolTip = "Click to Show or Hide Password";
-            @__ctrl.OnClientClick = "initiateShowHidePassword(this.id, this.innerHTML); return false;";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-right: 13px; float: left; text-decoration: none; color: #777777; padding-right: 3px;");
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control360();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control359);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 94558, 863, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBinding__control359(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.WebControls.LinkButton target;
@@ -736,21 +531,7 @@ namespace ASP {
             ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("hiddenValues", global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), "", this.MaskPassword(this.Eval("GenericField5").ToString()), this.GetPasswordStrengthText2(this.Eval("GenericField5").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
             target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "false", "true"));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control361() {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
-            @__ctrl.TemplateControl = this;
-            @__ctrl.SetStaticString(0, "\r\n                                            <div id=\"d_clip_container\" style=\"display: ");
-            @__ctrl.SetStaticString(1, ";\">\r\n                                                <div class=\"multiple\" id=\'");
-            @__ctrl.SetStaticString(2, "\' clipValue=\"\" commandargument=\"");
-            @__ctrl.SetStaticString(3, "\" title=\"Copy password to clipboard\"></div>\r\n                                            </div>\r\n                                        ");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control361);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 95421, 650, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBind__control361(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.DataBoundLiteralControl target;
@@ -763,16 +544,10 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control357(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control358();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control251();
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::System.Web.UI.WebControls.LinkButton @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control359();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control361();
-            @__parser.AddParsedSubObject(@__ctrl3);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -780,30 +555,14 @@ namespace ASP {
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control357), null);
-            @__ctrl.DataField = "GenericField5";
-            @__ctrl.UniqueName = "GenericField5Password";
-            @__ctrl.SortExpression = "GenericField5";
-            @__ctrl.HeaderText = "Field 5";
-            @__ctrl.DataType = typeof(string);
-            @__ctrl.AutoPostBackOnFilter = true;
-            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.UniqueName = "PasswordExpired";
+            @__ctrl.HeaderText = "Expired";
+            @__ctrl.AllowFiltering = false;
+            @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control364() {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
-            @__ctrl.TemplateControl = this;
-            @__ctrl.SetStaticString(0, "\r\n                                         <a href=\"javascript: MM_openBrWindow(\'");
-            @__ctrl.SetStaticString(1, "\', \'");
-            @__ctrl.SetStaticString(2, "\');\" onmouseover=\"status=\'\'; return true;\" style=\"display: ");
-            @__ctrl.SetStaticString(3, ";\">\r\n                                                ");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control364);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 96716, 316, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBind__control364(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.DataBoundLiteralControl target;
@@ -813,22 +572,7 @@ namespace ASP {
             target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
             target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.Image __BuildControl__control365() {
-            global::System.Web.UI.WebControls.Image @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.Image();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "LaunchURLImageGen5";
-            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.ImageUrl = "/images/black-internet-16.png";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "vertical-align: text-top;");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control365);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 97085, 257, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBinding__control365(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.WebControls.Image target;
@@ -836,31 +580,7 @@ namespace ASP {
             Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
             ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", global::System.Convert.ToString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl __BuildControl__control366() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                         </a>\r\n                                        ");
-            @__ctrl.TemplateControl = this;
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 97342, 89, true });
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.Image __BuildControl__control367() {
-            global::System.Web.UI.WebControls.Image @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.Image();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "URLFillerGen5";
-            @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(0D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.ImageUrl = "~/images/spacer.gif";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("title", "");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control367);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 97431, 248, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBinding__control367(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.WebControls.Image target;
@@ -868,34 +588,13 @@ namespace ASP {
             Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
             target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "True", "False"));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl __BuildControl__control368() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                        ");
-            @__ctrl.TemplateControl = this;
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 97679, 42, true });
-            return @__ctrl;
-        }
-        
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control363(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control364();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control252();
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::System.Web.UI.WebControls.Image @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control365();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            global::System.Web.UI.LiteralControl @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control366();
-            @__parser.AddParsedSubObject(@__ctrl3);
-            global::System.Web.UI.WebControls.Image @__ctrl4;
-            @__ctrl4 = this.__BuildControl__control367();
-            @__parser.AddParsedSubObject(@__ctrl4);
-            global::System.Web.UI.LiteralControl @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control368();
-            @__parser.AddParsedSubObject(@__ctrl5);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -903,32 +602,14 @@ namespace ASP {
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control363), null);
-            @__ctrl.DataField = "GenericField5";
-            @__ctrl.UniqueName = "GenericField5URL1";
-            @__ctrl.SortExpression = "GenericField5";
-            @__ctrl.HeaderText = "Field 5";
-            @__ctrl.DataType = typeof(string);
-            @__ctrl.AutoPostBackOnFilter = true;
-            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.UniqueName = "NonCompliance";
+            @__ctrl.HeaderText = "Compliance";
+            @__ctrl.AllowFiltering = false;
             @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control371() {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
-            @__ctrl.TemplateControl = this;
-            @__ctrl.SetStaticString(0, "\r\n                                            <a href=\"javascript: MM_openBrWindow(\'");
-            @__ctrl.SetStaticString(1, "\', \'");
-            @__ctrl.SetStaticString(2, "\');\" class=\"GridHyperlink\" onmouseover=\"status=\'\'; return true;\">\r\n                                                ");
-            @__ctrl.SetStaticString(3, "</a>\r\n                                        ");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control371);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 98193, 498, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBind__control371(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.DataBoundLiteralControl target;
@@ -941,10 +622,13 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control370(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control371();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control253();
             @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control254();
+            @__parser.AddParsedSubObject(@__ctrl2);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -952,13 +636,11 @@ namespace ASP {
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control370), null);
-            @__ctrl.DataField = "GenericField5";
-            @__ctrl.UniqueName = "GenericField5URL2";
-            @__ctrl.SortExpression = "GenericField5";
-            @__ctrl.HeaderText = "Field 5";
-            @__ctrl.DataType = typeof(string);
-            @__ctrl.AutoPostBackOnFilter = true;
-            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.UniqueName = "IsAvailable";
+            @__ctrl.HeaderText = "Available";
+            @__ctrl.AllowFiltering = false;
+            @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
         

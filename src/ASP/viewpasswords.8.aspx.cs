@@ -115,7 +115,7 @@ namespace ASP {
         }
 
         /// <summary>
-        /// The page head: the content type and the title. Numbers 9 (and nothing else) stay unused.
+        /// The page head: the content type and the title. Number 9 stays unused.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlHead __BuildControlHead1() {
@@ -686,6 +686,21 @@ namespace ASP {
                         null,
                         54211,
                         50,
+                        true});
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control204() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl1,
+                        null,
+                        54318,
+                        26,
                         true});
             @__ctrl = @__ctrl1;
             return @__ctrl;

@@ -20,6 +20,7 @@ namespace Passwordstate.UI
             TextBox dateBox = new TextBox();
             dateBox.ID = _field + "CalendarFilter";
             dateBox.TextMode = TextBoxMode.Date;
+            dateBox.Attributes["type"] = "date";   // Mono renders no type for TextBoxMode.Date
             dateBox.AutoPostBack = true;
             dateBox.TextChanged += DateBox_TextChanged;
             container.Controls.Add(dateBox);

@@ -37,8 +37,7 @@ namespace GlobalHelper
         {
             base.FrameworkInitialize();
 
-            if (HttpContext.Current.Session["AccessLevel"] == null || HttpContext.Current.Session["EncryptionKey"] == null ||
-                HttpContext.Current.Session["Username"] == null || HttpContext.Current.Session["Domain"] == null)
+            if (HttpContext.Current.Session["AccessLevel"] == null)
                 LoadUserIntoSession();
         }
 
