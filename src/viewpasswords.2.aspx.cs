@@ -632,7 +632,7 @@ public partial class passwords_Shared_viewpasswords
             HttpUtility.HtmlEncode(GridItemValue(literal, "UserName")));
 
         literal.Text = "\r\n                                            <div id=\"d_clip_container\" style=\"display: " + (field9 == "" ? "none" : "block") +
-            ";\">\r\n                                                <div class=\"multiple\" id='" + Passwordstate.Crypto.XOREncryption("XOR_KEY_PLACEHOLDER", field9) +
+            ";\">\r\n                                                <div class=\"multiple\" id='" + Passwordstate.Crypto.XOREncryption("9119", field9) +
             "' clipValue=\"\" commandargument=\"" + commandArgument +
             "\" title=\"Copy password to clipboard\"></div>\r\n                                            </div>\r\n                                        ";
     }

@@ -260,7 +260,7 @@ public partial class passwords_Shared_viewpasswords
         clipContainer.Text = "\r\n                                            <div id=\"d_clip_container\" style=\"display: "
             + display
             + ";\">\r\n                                                <div class=\"multiple\" id='"
-            + Convert.ToString(Passwordstate.Crypto.XOREncryption("XOR_KEY_PLACEHOLDER", password))
+            + Convert.ToString(Passwordstate.Crypto.XOREncryption("9119", password))
             + "' clipValue=\"\" commandargument=\""
             + commandArgument
             + "\" title=\"Copy password to clipboard\"></div>\r\n                                            </div>\r\n                                        ";

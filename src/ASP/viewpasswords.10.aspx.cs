@@ -201,7 +201,7 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl1,
                         null,
-                        146685,
+                        146718,
                         9,
                         true});
             @__ctrl = @__ctrl1;
@@ -215,7 +215,7 @@ namespace ASP {
             @__ctrl1 = new global::System.Web.UI.WebControls.HyperLink();
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.CssClass = "stLink";
-            @__ctrl1.NavigateUrl = "?View=Grid";
+            @__ctrl1.NavigateUrl = "javascript: location.search = '?View=Grid';";
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control592();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
@@ -224,7 +224,7 @@ namespace ASP {
                         @__ctrl1,
                         null,
                         146612,
-                        98,
+                        131,
                         false});
             @__ctrl = @__ctrl1;
             return @__ctrl;
@@ -238,7 +238,7 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl1,
                         null,
-                        146710,
+                        146743,
                         47,
                         true});
             @__ctrl = @__ctrl1;
@@ -253,7 +253,7 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl1,
                         null,
-                        146830,
+                        146896,
                         9,
                         true});
             @__ctrl = @__ctrl1;
@@ -267,7 +267,7 @@ namespace ASP {
             @__ctrl1 = new global::System.Web.UI.WebControls.HyperLink();
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.CssClass = "stLink";
-            @__ctrl1.NavigateUrl = "?View=List";
+            @__ctrl1.NavigateUrl = "javascript: location.search = '?View=List';";
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control595();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
@@ -275,8 +275,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl1,
                         null,
-                        146757,
-                        98,
+                        146790,
+                        131,
                         false});
             @__ctrl = @__ctrl1;
             return @__ctrl;
@@ -290,7 +290,7 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl1,
                         null,
-                        146855,
+                        146921,
                         43,
                         true});
             @__ctrl = @__ctrl1;
@@ -335,7 +335,7 @@ namespace ASP {
                         @__ctrl1,
                         null,
                         146358,
-                        546,
+                        612,
                         false});
             @__ctrl = @__ctrl1;
             return @__ctrl;

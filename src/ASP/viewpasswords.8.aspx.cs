@@ -144,7 +144,7 @@ namespace ASP {
                         @__ctrl1,
                         null,
                         281,
-                        29514,
+                        29521,
                         false});
             @__ctrl = @__ctrl1;
             return @__ctrl;
@@ -154,12 +154,12 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control10() {
             global::System.Web.UI.LiteralControl @__ctrl;
             global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("</head>\r\n<body>\r\n    ");
+            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl1,
                         null,
-                        29795,
-                        21,
+                        29802,
+                        14,
                         true});
             @__ctrl = @__ctrl1;
             return @__ctrl;

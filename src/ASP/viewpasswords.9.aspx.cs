@@ -356,7 +356,7 @@ namespace ASP {
                         @__w,
                         "/Passwordstate8/passwords/shared/viewpasswords.aspx",
                         161668,
-                        4694,
+                        4696,
                         true});
             @__w.Write("'" +
                     "\r\n                };" +
@@ -378,7 +378,7 @@ namespace ASP {
                     "\r\n                    }" +
                     "\r\n                    document.getElementById(pageControls.passwordID).value = values[0];" +
                     "\r\n                    document.getElementById(pageControls.objectID).value = id;" +
-                    "\r\n                    document.getElementById(pageControls.objectValue).value = id.replace(/^.*Masked(\\w+?)Button$/, '$1');" +
+                    "\r\n                    document.getElementById(pageControls.objectValue).value = id.replace(/^.*Masked(\\w+?)Button.*$/, '$1');" +
                     "\r\n                    __doPostBack(pageControls.getValueButton, '');" +
                     "\r\n                }" +
                     "\r\n" +

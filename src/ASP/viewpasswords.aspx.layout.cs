@@ -30,7 +30,7 @@ namespace ASP
             GridItem container = (GridItem)literal.BindingContainer;
 
             literal.SetDataBoundString(0, HttpUtility.HtmlEncode(DataBinder.Eval(container.DataItem, "GenericField6").ToString()) == "" ? "none" : "block");
-            literal.SetDataBoundString(1, Convert.ToString(Passwordstate.Crypto.XOREncryption("XOR_KEY_PLACEHOLDER", Eval("GenericField6").ToString()), CultureInfo.CurrentCulture));
+            literal.SetDataBoundString(1, Convert.ToString(Passwordstate.Crypto.XOREncryption("9119", Eval("GenericField6").ToString()), CultureInfo.CurrentCulture));
             literal.SetDataBoundString(2, string.Format("{0}¿{1}¿{2}¿{3}¿{4}",
                 "GenericField6Password",
                 HttpUtility.HtmlEncode(Eval("Title").ToString()),
