@@ -21,17 +21,17 @@ mkdir -p "$RUN_DIR"
 export MONO_IOMAP=all
 
 # PostgreSQL, as the postgres user, with a data folder of its own
-FIRST=
-if [ ! -d "$RUN_DIR/pg" ]; then
+if [ ! -f "$RUN_DIR/pg/loaded" ]; then
+    rm -rf "$RUN_DIR/pg"
     install -d -o postgres "$RUN_DIR/pg"
     su postgres -c "$PG_BIN/initdb -D $RUN_DIR/pg -A trust -U postgres" > "$RUN_DIR/initdb.log"
-    FIRST=1
 fi
 chmod 755 "$RUN_DIR"
-su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg -w -l $RUN_DIR/pg/postgres.log -o \"-p 55432 -k $RUN_DIR -c listen_addresses=127.0.0.1\" start" > /dev/null
-if [ -n "$FIRST" ]; then
+su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg -w -l $RUN_DIR/pg/postgres.log -o \"-p 55432 -k $RUN_DIR/pg -c listen_addresses=127.0.0.1\" start" > /dev/null
+if [ ! -f "$RUN_DIR/pg/loaded" ]; then
     su postgres -c "$PG_BIN/createdb -h 127.0.0.1 -p 55432 passwords"
     dotnet "$SQLSERVER" --load "$PG" "$ROOT/src/App_Data/schema.sql" "$ROOT/src/App_Data/data.sql" > "$RUN_DIR/load.log"
+    touch "$RUN_DIR/pg/loaded"
 fi
 
 # The SQL Server stand-in
@@ -71,7 +71,7 @@ EOF
 nginx -c "$RUN_DIR/nginx.conf"
 
 for i in $(seq 1 60); do
-    curl -s -o /dev/null http://127.0.0.1:8080/viewpasswords.aspx && break
+    [ "$(curl -s -o /dev/null -w '%{http_code}' http://127.0.0.1:8080/viewpasswords.aspx)" = 200 ] && break
     sleep 2
 done
 echo "Open http://127.0.0.1:8080/viewpasswords.aspx"

@@ -116,6 +116,8 @@ public partial class passwords_Shared_viewpasswords
         {
             PasswordListGrid.Visible = false;
         }
+        else
+            PasswordListGrid.Visible = true;
     }
     protected void PasswordListGrid_ItemDataBound(object sender, GridItemEventArgs e)
     {

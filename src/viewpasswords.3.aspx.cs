@@ -274,6 +274,6 @@ public partial class passwords_Shared_viewpasswords
     private static string GetLaunchUrlScriptValue(GridItem item)
     {
         string url = Convert.ToString(DataBinder.Eval(item.DataItem, "GenericField9"));
-        return HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(url));
+        return HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(url).Replace("%", "%25"));
     }
 }

@@ -11,7 +11,7 @@ using Telerik.Web.UI;
 
 public partial class passwords_Shared_viewpasswords
 {
-    // Mono's System.Web has no Control.ValidateRequestMode; web.config's validateRequest="false" turns request validation off there
+    // Mono's System.Web has no Control.ValidateRequestMode; web.config's httpRuntime requestValidationMode="2.0" with pages validateRequest="false" turns request validation off there
     public new ValidateRequestMode ValidateRequestMode { get; set; }
 
     protected override void OnInit(EventArgs e)
@@ -35,7 +35,7 @@ public partial class passwords_Shared_viewpasswords
 
     protected string GetPasswordStrengthImage(string strength)
     {
-        return "/images/PasswordStrength" + strength.Replace(" ", "") + ".png";
+        return "/images/PasswordStrength" + (strength == "" ? "NotAvailable" : strength.Replace(" ", "")) + ".png";
     }
 
     // Puts the password that initiateShowHidePassword asked for (PasswordID and ObjectValue, the field) into hiddenPasswordField

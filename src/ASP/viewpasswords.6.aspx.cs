@@ -1,11 +1,11 @@
 namespace ASP {
-    
-    
+
     public partial class passwords_shared_viewpasswords_aspx : global::passwords_Shared_viewpasswords {
         
-        // Columns 0-6 of RadGrid1 (numbers 207-272). They carry the UniqueNames and the controls
-        // that the grid handlers of the base class look up. Their trace offsets lie in
-        // (54344, 70935) and are estimated.
+        // Columns 0-6 of RadGrid1 (numbers 207-272). They carry UniqueNames that the grid handlers
+        // of the base class look up. Page_Init hides them, so the row controls that must show (the
+        // view link, the account and expiry labels) sit in the visible columns 322, 329 and 356.
+        // Their trace offsets lie in (54344, 70935) and are estimated.
         
         // ---- column 0: ImageName (207-232) ----
         
@@ -119,24 +119,6 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control209();
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::System.Web.UI.WebControls.Image @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control210();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            global::System.Web.UI.LiteralControl @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control211();
-            @__parser.AddParsedSubObject(@__ctrl3);
-            global::System.Web.UI.WebControls.LinkButton @__ctrl4;
-            @__ctrl4 = this.__BuildControl__control212();
-            @__parser.AddParsedSubObject(@__ctrl4);
-            global::System.Web.UI.LiteralControl @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control214();
-            @__parser.AddParsedSubObject(@__ctrl5);
-            global::System.Web.UI.WebControls.DropDownList @__ctrl6;
-            @__ctrl6 = this.__BuildControl__control215();
-            @__parser.AddParsedSubObject(@__ctrl6);
-            global::System.Web.UI.LiteralControl @__ctrl7;
-            @__ctrl7 = this.__BuildControl__control216();
-            @__parser.AddParsedSubObject(@__ctrl7);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -590,24 +572,9 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control240();
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::System.Web.UI.WebControls.Label @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control241();
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control255();
             @__parser.AddParsedSubObject(@__ctrl2);
-            global::System.Web.UI.WebControls.Label @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control242();
-            @__parser.AddParsedSubObject(@__ctrl3);
-            global::System.Web.UI.WebControls.Label @__ctrl4;
-            @__ctrl4 = this.__BuildControl__control243();
-            @__parser.AddParsedSubObject(@__ctrl4);
-            global::System.Web.UI.WebControls.Label @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control244();
-            @__parser.AddParsedSubObject(@__ctrl5);
-            global::System.Web.UI.LiteralControl @__ctrl9;
-            @__ctrl9 = this.__BuildControl__control248();
-            @__parser.AddParsedSubObject(@__ctrl9);
-            global::System.Web.UI.LiteralControl @__ctrl16;
-            @__ctrl16 = this.__BuildControl__control255();
-            @__parser.AddParsedSubObject(@__ctrl16);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -658,16 +625,6 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control257(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            global::System.Web.UI.WebControls.Label @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control258();
-            @__parser.AddParsedSubObject(@__ctrl1);
-            global::System.Web.UI.WebControls.Label @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control259();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            global::System.Web.UI.WebControls.Label @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control260();
-            @__parser.AddParsedSubObject(@__ctrl3);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

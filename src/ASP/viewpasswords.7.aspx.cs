@@ -132,12 +132,24 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control323(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            global::System.Web.UI.WebControls.Label @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control245();
+            global::System.Web.UI.WebControls.Image @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control210();
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::System.Web.UI.WebControls.Label @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control246();
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control211();
             @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.WebControls.LinkButton @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control212();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.LiteralControl @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control214();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.WebControls.DropDownList @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control215();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            global::System.Web.UI.LiteralControl @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control216();
+            @__parser.AddParsedSubObject(@__ctrl6);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -145,8 +157,8 @@ namespace ASP {
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control323), null);
-            @__ctrl.UniqueName = "ChangePasswordType";
-            @__ctrl.HeaderText = "Change Type";
+            @__ctrl.UniqueName = "Title";
+            @__ctrl.HeaderText = "Title";
             @__ctrl.AllowFiltering = false;
             @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
@@ -167,8 +179,26 @@ namespace ASP {
         private void __BuildControl__control330(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             global::System.Web.UI.WebControls.Label @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control247();
+            @__ctrl1 = this.__BuildControl__control241();
             @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control242();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.WebControls.Label @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control243();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.WebControls.Label @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control244();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.WebControls.Label @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control245();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            global::System.Web.UI.WebControls.Label @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control246();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            global::System.Web.UI.WebControls.Label @__ctrl7;
+            @__ctrl7 = this.__BuildControl__control247();
+            @__parser.AddParsedSubObject(@__ctrl7);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -177,7 +207,7 @@ namespace ASP {
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control330), null);
             @__ctrl.UniqueName = "LockedOutStatus";
-            @__ctrl.HeaderText = "Locked";
+            @__ctrl.HeaderText = "Account";
             @__ctrl.AllowFiltering = false;
             @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
@@ -246,25 +276,7 @@ namespace ASP {
             @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
             return @__ctrl;
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl __BuildControl__control338() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                            ");
-            @__ctrl.TemplateControl = this;
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 88854, 46, true });
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control340() {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(1, 1);
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control340);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 89695, 51, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBind__control340(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.DataBoundLiteralControl target;
@@ -272,27 +284,7 @@ namespace ASP {
             Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
             target.SetDataBoundString(0, global::System.Convert.ToString(this.MaskPassword(this.Eval("GenericField4").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.LinkButton __BuildControl__control339() {
-            global::System.Web.UI.WebControls.LinkButton @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "MaskedGenericField4Button";
-            @__ctrl.CssClass = "wordwrap";
-            @__ctrl.ToolTip = "Click to Show or Hide Password";
-            @__ctrl.OnClientClick = "initiateShowHidePassword(this.id, this.innerHTML); return false;";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-right: 13px; float: left; text-decoration: none; color: #777777; padding-right: 3px;");
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control340();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control339);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 88900, 863, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBinding__control339(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.WebControls.LinkButton target;
@@ -301,21 +293,7 @@ namespace ASP {
             ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("hiddenValues", global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), "", this.MaskPassword(this.Eval("GenericField4").ToString()), this.GetPasswordStrengthText2(this.Eval("GenericField4").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
             target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "false", "true"));
         }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control341() {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(4, 3);
-            @__ctrl.TemplateControl = this;
-            @__ctrl.SetStaticString(0, "\r\n                                            <div id=\"d_clip_container\" style=\"display: ");
-            @__ctrl.SetStaticString(1, ";\">\r\n                                                <div class=\"multiple\" id=\'");
-            @__ctrl.SetStaticString(2, "\' clipValue=\"\" commandargument=\"");
-            @__ctrl.SetStaticString(3, "\" title=\"Copy password to clipboard\"></div>\r\n                                            </div>\r\n                                        ");
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control341);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 89763, 650, false });
-            return @__ctrl;
-        }
-        
+
         public void __DataBind__control341(object sender, global::System.EventArgs e) {
             global::Telerik.Web.UI.GridItem Container;
             global::System.Web.UI.DataBoundLiteralControl target;
@@ -328,16 +306,6 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control337(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control338();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            global::System.Web.UI.WebControls.LinkButton @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control339();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control341();
-            @__parser.AddParsedSubObject(@__ctrl3);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -345,13 +313,11 @@ namespace ASP {
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control337), null);
-            @__ctrl.DataField = "GenericField4";
-            @__ctrl.UniqueName = "GenericField4Password";
-            @__ctrl.SortExpression = "GenericField4";
-            @__ctrl.HeaderText = "Field 4";
-            @__ctrl.DataType = typeof(string);
-            @__ctrl.AutoPostBackOnFilter = true;
-            @__ctrl.CurrentFilterFunction = global::Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.UniqueName = "ChangePasswordType";
+            @__ctrl.HeaderText = "Change Type";
+            @__ctrl.AllowFiltering = false;
+            @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
 
@@ -548,6 +514,15 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = this.__BuildControl__control251();
             @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control258();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.WebControls.Label @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control259();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.WebControls.Label @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control260();
+            @__parser.AddParsedSubObject(@__ctrl4);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -556,7 +531,7 @@ namespace ASP {
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control357), null);
             @__ctrl.UniqueName = "PasswordExpired";
-            @__ctrl.HeaderText = "Expired";
+            @__ctrl.HeaderText = "Expiry";
             @__ctrl.AllowFiltering = false;
             @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;

@@ -44,7 +44,7 @@ namespace ASP {
         private void @__RenderRadCodeBlock4(global::System.Web.UI.HtmlTextWriter @__w, global::System.Web.UI.Control parameterContainer) {
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160167,
                         197,
                         true});
@@ -56,7 +56,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160364,
                         30,
                         false});
@@ -65,7 +65,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160394,
                         37,
                         true});
@@ -75,7 +75,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160431,
                         26,
                         false});
@@ -84,7 +84,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160457,
                         35,
                         true});
@@ -94,7 +94,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160492,
                         24,
                         false});
@@ -103,7 +103,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160516,
                         38,
                         true});
@@ -113,7 +113,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160554,
                         27,
                         false});
@@ -122,7 +122,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160581,
                         46,
                         true});
@@ -132,7 +132,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160627,
                         35,
                         false});
@@ -141,7 +141,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160662,
                         44,
                         true});
@@ -151,7 +151,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160706,
                         33,
                         false});
@@ -160,7 +160,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160739,
                         191,
                         true});
@@ -174,7 +174,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160930,
                         25,
                         false});
@@ -183,7 +183,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160955,
                         35,
                         true});
@@ -193,7 +193,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         160990,
                         28,
                         false});
@@ -202,7 +202,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161018,
                         51,
                         true});
@@ -212,7 +212,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161069,
                         44,
                         false});
@@ -221,7 +221,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161113,
                         42,
                         true});
@@ -231,7 +231,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161155,
                         35,
                         false});
@@ -240,7 +240,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161190,
                         46,
                         true});
@@ -250,7 +250,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161236,
                         39,
                         false});
@@ -259,7 +259,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161275,
                         50,
                         true});
@@ -269,7 +269,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161325,
                         43,
                         false});
@@ -278,7 +278,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161368,
                         43,
                         true});
@@ -288,7 +288,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161411,
                         42,
                         false});
@@ -297,7 +297,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161453,
                         42,
                         true});
@@ -307,7 +307,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161495,
                         35,
                         false});
@@ -316,7 +316,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161530,
                         38,
                         true});
@@ -326,7 +326,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161568,
                         31,
                         false});
@@ -335,7 +335,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161599,
                         38,
                         true});
@@ -345,7 +345,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161637,
                         31,
                         false});
@@ -354,7 +354,7 @@ namespace ASP {
                         @__w});
             this.__PageInspector_BeginRenderTracing(new object[] {
                         @__w,
-                        "/Passwordstate8/passwords/shared/viewpasswords.aspx",
+                        "~/passwords/Shared/viewpasswords.aspx",
                         161668,
                         4696,
                         true});
@@ -411,9 +411,18 @@ namespace ASP {
                     "\r\n                        if (clips[i].closest('#d_clip_container') && clips[i].innerHTML == '')" +
                     "\r\n                            clips[i].innerHTML = 'Copy';" +
                     "\r\n                    showRequestedPassword();" +
+                    "\r\n                    // A column filter is applied: the clear filter button shows again" +
+                    "\r\n                    var filters = document.querySelectorAll('input[name*=\"$flt$\"]');" +
+                    "\r\n                    for (var j = 0; j < filters.length; j++)" +
+                    "\r\n                        if (filters[j].value != '')" +
+                    "\r\n                            document.getElementById(pageControls.clearFilterButton).style.display = 'inline';" +
                     "\r\n                });" +
                     "\r\n" +
+                    "\r\n                // Empties the column filter boxes, so the postback's TextChanged clears the grid's filter" +
                     "\r\n                function HideClearFilterButton() {" +
+                    "\r\n                    var filters = document.querySelectorAll('input[name*=\"$flt$\"]');" +
+                    "\r\n                    for (var j = 0; j < filters.length; j++)" +
+                    "\r\n                        filters[j].value = '';" +
                     "\r\n                    document.getElementById(pageControls.clearFilterButton).style.display = 'none';" +
                     "\r\n                }" +
                     "\r\n" +

@@ -20,7 +20,7 @@ namespace Passwordstate.UI
         public void InstantiateIn(Control container)
         {
             LinkButton maskedButton = new LinkButton();
-            maskedButton.ID = "Masked" + _field + "Button";
+            maskedButton.ID = "Masked" + _field + "ButtonCustom";   // the grid's own Field 8/9 columns hold "Masked" + field + "Button"
             maskedButton.CssClass = "wordwrap";
             maskedButton.ToolTip = "Click to Show or Hide Password";
             maskedButton.OnClientClick = "initiateShowHidePassword(this.id, this.innerHTML); return false;";
