@@ -20,6 +20,8 @@ stop
 mkdir -p "$RUN_DIR"
 export MONO_IOMAP=all
 
+dotnet build -v q --nologo "$ROOT/stubs/SqlServer/SqlServer.csproj" > "$RUN_DIR/build-sqlserver.log"
+
 # PostgreSQL, as the postgres user, with a data folder of its own
 if [ ! -f "$RUN_DIR/pg/loaded" ]; then
     rm -rf "$RUN_DIR/pg"
