@@ -11,7 +11,7 @@ PG="Host=127.0.0.1;Port=55432;Username=postgres;Database=passwords"
 SQLSERVER="$ROOT/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll"
 
 stop() {
-    for p in "$RUN_DIR"/*.pid "$RUN_DIR"/ldap/slapd.pid; do [ -f "$p" ] && kill "$(cat "$p")" 2>/dev/null; rm -f "$p"; done
+    for p in "$RUN_DIR"/*.pid "$RUN_DIR"/ldap/slapd.pid; do [ -f "$p" ] && { kill "$(cat "$p")" 2>/dev/null || true; }; rm -f "$p"; done
     [ -d "$RUN_DIR/pg" ] && su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg -m fast stop" >/dev/null 2>&1 || true
     return 0
 }
