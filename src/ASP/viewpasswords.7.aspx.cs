@@ -3,6 +3,8 @@ namespace ASP {
     public partial class passwords_shared_viewpasswords_aspx : global::passwords_Shared_viewpasswords {
         
         // ---- Field 3: columns 313-332 ----
+        // The slots that no line names (322, 329, 336, 342, 356, 362, 369) hold the row's title link and
+        // status labels, which the handlers look up by these UniqueNames; columns 0-6 are hidden.
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control320() {
