@@ -9,7 +9,7 @@ using System.Web.UI.WebControls;
 using Passwordstate.UI;
 using Telerik.Web.UI;
 
-public partial class passwords_Shared_viewpasswords
+public abstract partial class passwords_Shared_viewpasswords
 {
     // Mono's System.Web has no Control.ValidateRequestMode; web.config's httpRuntime requestValidationMode="2.0" with pages validateRequest="false" turns request validation off there
     public new ValidateRequestMode ValidateRequestMode { get; set; }
@@ -48,74 +48,12 @@ public partial class passwords_Shared_viewpasswords
 
     #region Field 8 password
 
-    protected Control CreateGenericField8PasswordSpacer()
-    {
-        return new LiteralControl("\r\n                                            ");
-    }
+    // The compiled page builds these three children of the Field 8 password cell (418, 419 and 421)
+    protected abstract Control CreateGenericField8PasswordSpacer();
 
-    protected Control CreateMaskedGenericField8Button()
-    {
-        LinkButton maskedButton = new LinkButton();
-        maskedButton.ID = "MaskedGenericField8Button";
-        maskedButton.CssClass = "wordwrap";
-        maskedButton.ToolTip = "Click to Show or Hide Password";
-        maskedButton.OnClientClick = "initiateShowHidePassword(this.id, this.innerHTML); return false;";
-        maskedButton.Attributes["Style"] = "margin-right: 13px; float: left; text-decoration: none; color: #777777; padding-right: 3px;";
+    protected abstract Control CreateMaskedGenericField8Button();
 
-        Literal maskedText = new Literal();
-        maskedText.DataBinding += MaskedGenericField8Text_DataBinding;
-        maskedButton.Controls.Add(maskedText);
-
-        maskedButton.DataBinding += MaskedGenericField8Button_DataBinding;
-        return maskedButton;
-    }
-
-    protected Control CreateGenericField8ClipboardContainer()
-    {
-        Literal clipboard = new Literal();
-        clipboard.DataBinding += GenericField8Clipboard_DataBinding;
-        return clipboard;
-    }
-
-    private void MaskedGenericField8Text_DataBinding(object sender, EventArgs e)
-    {
-        Literal literal = (Literal)sender;
-        literal.Text = Convert.ToString(MaskPassword(GridItemValue(literal, "GenericField8")));
-    }
-
-    private void MaskedGenericField8Button_DataBinding(object sender, EventArgs e)
-    {
-        LinkButton button = (LinkButton)sender;
-        string field8 = GridItemValue(button, "GenericField8");
-
-        button.Attributes["hiddenValues"] = string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}",
-            GridItemValue(button, "PasswordID"),
-            HttpUtility.HtmlEncode(GridItemValue(button, "Title")),
-            "",
-            MaskPassword(field8),
-            GetPasswordStrengthText2(field8),
-            HttpUtility.HtmlEncode(GridItemValue(button, "UserName")),
-            HttpUtility.HtmlEncode(GridItemValue(button, "Description")));
-        button.Visible = field8 != "";
-    }
-
-    private void GenericField8Clipboard_DataBinding(object sender, EventArgs e)
-    {
-        Literal literal = (Literal)sender;
-        string field8 = GridItemValue(literal, "GenericField8");
-
-        string commandArgument = string.Format("{0}¿{1}¿{2}¿{3}¿{4}",
-            "GenericField8Password",
-            HttpUtility.HtmlEncode(GridItemValue(literal, "Title")),
-            HttpUtility.HtmlEncode(GridItemValue(literal, "Description")),
-            GridItemValue(literal, "PasswordID"),
-            HttpUtility.HtmlEncode(GridItemValue(literal, "UserName")));
-
-        literal.Text = "\r\n                                            <div id=\"d_clip_container\" style=\"display: " + (field8 == "" ? "none" : "block") +
-            ";\">\r\n                                                <div class=\"multiple\" id='" + Passwordstate.Crypto.XOREncryption("9119", field8) +
-            "' clipValue=\"\" commandargument=\"" + commandArgument +
-            "\" title=\"Copy password to clipboard\"></div>\r\n                                            </div>\r\n                                        ";
-    }
+    protected abstract Control CreateGenericField8ClipboardContainer();
 
     #endregion
 

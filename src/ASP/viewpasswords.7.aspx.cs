@@ -803,6 +803,21 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Web.UI.Control CreateGenericField8PasswordSpacer() {
+            return this.__BuildControl__control418();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Web.UI.Control CreateMaskedGenericField8Button() {
+            return this.__BuildControl__control419();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Web.UI.Control CreateGenericField8ClipboardContainer() {
+            return this.__BuildControl__control421();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control416() {
             return this.CreateGenericField8PasswordColumn();
         }
