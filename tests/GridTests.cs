@@ -46,19 +46,20 @@ public class GridTests
 
         b.Get();
 
-        Assert.Contains("lblpw_LockedOut", b.Row("m-tlee"));
+        string Shown(string label, string text) => label + "_\\d+\">" + text + "<";
+        Assert.Matches(Shown("lblpw_LockedOut", "Locked Out"), b.Row("m-tlee"));
         Assert.DoesNotContain("lblpw_LockedOut", b.Row("m-jsmith"));
         Assert.DoesNotContain("lblpw_LockedOut", b.Row("m-reason2"));
-        Assert.Contains("lblpw_LockedOut", b.Row("m-reason4"));
-        Assert.Contains("lblpw_ChangePasswordDomainUser", b.Row("m-jsmith"));
-        Assert.Contains("lblpw_ChangePasswordLocalUser", b.Row("m-managed"));
-        Assert.Contains("lblpw_ManagedAccount", b.Row("m-managed"));
-        Assert.Contains("lblpw_UnmanagedAccount", b.Row("m-jsmith"));
-        Assert.Contains("lblpw_PasswordExpired", b.Row("m-expired"));
+        Assert.Matches(Shown("lblpw_LockedOut", "Locked Out"), b.Row("m-reason4"));
+        Assert.Matches(Shown("lblpw_ChangePasswordDomainUser", "Domain Account"), b.Row("m-jsmith"));
+        Assert.Matches(Shown("lblpw_ChangePasswordLocalUser", "Local Account"), b.Row("m-managed"));
+        Assert.Matches(Shown("lblpw_ManagedAccount", "Managed"), b.Row("m-managed"));
+        Assert.Matches(Shown("lblpw_UnmanagedAccount", "Not Managed"), b.Row("m-jsmith"));
+        Assert.Matches(Shown("lblpw_PasswordExpired", "Password Expired"), b.Row("m-expired"));
         Assert.DoesNotContain("lblpw_PasswordExpired", b.Row("m-jsmith"));
-        Assert.Contains("lblpw_NonCompliance", b.Row("m-noncompliant"));
-        Assert.Contains("lblpw_NotAvailable", b.Row("m-checkedout"));
-        Assert.Contains("lblpw_Available", b.Row("m-jsmith"));
+        Assert.Matches(Shown("lblpw_NonCompliance", "Non-Compliant"), b.Row("m-noncompliant"));
+        Assert.Matches(Shown("lblpw_NotAvailable", "Checked Out"), b.Row("m-checkedout"));
+        Assert.Matches(Shown("lblpw_Available", "Available"), b.Row("m-jsmith"));
 
         // With the local administrator account setting on, a domain account shows as local.
         Site.Exec("INSERT INTO Settings (SettingName, SettingValue) VALUES ('CredentialDistributionLocalAdminAccount', @p0)", Encryption.EncryptData("True", Site.PwKey));

@@ -4,7 +4,7 @@ namespace ASP {
         
         // Columns 0-6 of RadGrid1 (numbers 207-272). They carry UniqueNames that the grid handlers
         // of the base class look up. Page_Init hides them, so the row controls that must show (the
-        // view link, the account and expiry labels) sit in the visible columns 322, 329 and 356.
+        // view link, the account and expiry labels) sit in the visible columns 342, 329 and 356.
         // Their trace offsets lie in (54344, 70935) and are estimated.
         
         // ---- column 0: ImageName (207-232) ----
@@ -412,6 +412,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_AccountEnabled";
+            @__ctrl.Text = "Account Enabled";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58265, 64, false });
             return @__ctrl;
         }
@@ -423,6 +424,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_AccountDisabled";
+            @__ctrl.Text = "Account Disabled";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58329, 65, false });
             return @__ctrl;
         }
@@ -434,6 +436,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_AccountExpired";
+            @__ctrl.Text = "Account Expired";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58394, 64, false });
             return @__ctrl;
         }
@@ -445,6 +448,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_ForcePasswordChange";
+            @__ctrl.Text = "Must Change Password";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58458, 69, false });
             return @__ctrl;
         }
@@ -456,6 +460,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_ChangePasswordLocalUser";
+            @__ctrl.Text = "Local Account";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58527, 73, false });
             return @__ctrl;
         }
@@ -467,6 +472,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_ChangePasswordDomainUser";
+            @__ctrl.Text = "Domain Account";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58600, 74, false });
             return @__ctrl;
         }
@@ -478,6 +484,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_LockedOut";
+            @__ctrl.Text = "Locked Out";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58674, 59, false });
             return @__ctrl;
         }
@@ -498,6 +505,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_ManagedAccount";
+            @__ctrl.Text = "Managed";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58779, 64, false });
             return @__ctrl;
         }
@@ -509,6 +517,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_UnmanagedAccount";
+            @__ctrl.Text = "Not Managed";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58843, 66, false });
             return @__ctrl;
         }
@@ -520,6 +529,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_PasswordExpired";
+            @__ctrl.Text = "Password Expired";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58909, 65, false });
             return @__ctrl;
         }
@@ -531,6 +541,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_NonCompliance";
+            @__ctrl.Text = "Non-Compliant";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58974, 63, false });
             return @__ctrl;
         }
@@ -542,6 +553,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_Available";
+            @__ctrl.Text = "Available";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 59037, 59, false });
             return @__ctrl;
         }
@@ -553,6 +565,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpw_NotAvailable";
+            @__ctrl.Text = "Checked Out";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 59096, 62, false });
             return @__ctrl;
         }

@@ -4,7 +4,9 @@ namespace ASP {
         
         // ---- Field 3: columns 313-332 ----
         // The slots that no line names (322, 329, 336, 342, 356, 362, 369) hold the row's title link and
-        // status labels, which the handlers look up by these UniqueNames; columns 0-6 are hidden.
+        // status columns, which the handlers look up by these UniqueNames. Page_Init hides columns 0-6,
+        // 21, 23 (336) and 25 always and 18 and 19 (322) when a Field 6 heading is set, so the title link
+        // sits in 342, and the labels of the Managed (322) and change-type (336) columns sit in 329.
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control320() {
@@ -132,7 +134,7 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control323(global::System.Web.UI.Control @__ctrl) {
+        private void __BuildControl__control343(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             global::System.Web.UI.WebControls.Image @__ctrl1;
             @__ctrl1 = this.__BuildControl__control210();
@@ -155,10 +157,10 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control322() {
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control342() {
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
-            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control323), null);
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control343), null);
             @__ctrl.UniqueName = "Title";
             @__ctrl.HeaderText = "Title";
             @__ctrl.AllowFiltering = false;
@@ -201,6 +203,12 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl7;
             @__ctrl7 = this.__BuildControl__control247();
             @__parser.AddParsedSubObject(@__ctrl7);
+            global::System.Web.UI.WebControls.Label @__ctrl8;
+            @__ctrl8 = this.__BuildControl__control249();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            global::System.Web.UI.WebControls.Label @__ctrl9;
+            @__ctrl9 = this.__BuildControl__control250();
+            @__parser.AddParsedSubObject(@__ctrl9);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -350,23 +358,17 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control343(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            global::System.Web.UI.WebControls.Label @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control249();
-            @__parser.AddParsedSubObject(@__ctrl1);
-            global::System.Web.UI.WebControls.Label @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control250();
-            @__parser.AddParsedSubObject(@__ctrl2);
+        private void __BuildControl__control323(global::System.Web.UI.Control @__ctrl) {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control342() {
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control322() {
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridTemplateColumn();
-            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control343), null);
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control323), null);
             @__ctrl.UniqueName = "Managed";
             @__ctrl.HeaderText = "Managed";
+            @__ctrl.Visible = false;
             @__ctrl.AllowFiltering = false;
             @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
