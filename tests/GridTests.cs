@@ -259,6 +259,22 @@ public class GridTests
     }
 
     [Fact]
+    public void CustomField8_FiltersOnItsOwnField()
+    {
+        Setting("GenericField8Heading", "Eight");
+        Site.AddPassword("Mail server", ("GenericField1", "alpha"), ("GenericField8", "f8-one"));
+        Site.AddPassword("Backup", ("GenericField1", "beta"), ("GenericField8", "other"));
+        b.Get();
+        string box = Regex.Matches(b.Html, "name=\"([^\"]+)\"[^>]*placeholder=").Cast<Match>().Last().Groups[1].Value;
+
+        b.Post((box, "f8"));
+        Assert.Equal(new[] { "alpha" }, b.Names("alpha", "beta"));
+
+        b.Post((box, ""));
+        Assert.Equal(new[] { "beta", "alpha" }, b.Names("alpha", "beta"));
+    }
+
+    [Fact]
     public void CustomField9_WithPasswordInItsHeading_IsMasked()
     {
         Setting("GenericField9Heading", "Ninth Password");

@@ -26,11 +26,11 @@ namespace Passwordstate.UI
             TextBox filterBox = (TextBox)sender;
             GridFilteringItem item = (GridFilteringItem)filterBox.NamingContainer;
 
-            // The column is the one whose filter cell holds the text box
+            // The column is the one whose filter template this is (a custom column shares its UniqueName)
             string columnName = "";
             foreach (GridColumn column in item.OwnerTableView.Columns)
             {
-                if (item[column.UniqueName] == filterBox.Parent)
+                if (column is GridTemplateColumn templateColumn && templateColumn.FilterTemplate == this)
                     columnName = column.UniqueName;
             }
 
