@@ -202,6 +202,20 @@ public class GridTests
     }
 
     [Fact]
+    public void AccountTypeColumn_FiltersOnItsOwnBox()
+    {
+        Site.AddPassword("Mail server", ("GenericField1", "alpha"), ("AccountType", "Active Directory"));
+        Site.AddPassword("Backup", ("GenericField1", "beta"));
+        b.Get();
+
+        b.Post(("RadGrid1$flt$AccountTypeFilter", "Active"));
+        Assert.Equal(new[] { "alpha" }, b.Names("alpha", "beta"));
+
+        b.Post(("RadGrid1$flt$AccountTypeFilter", ""));
+        Assert.Equal(new[] { "beta", "alpha" }, b.Names("alpha", "beta"));
+    }
+
+    [Fact]
     public void Job8_SortByAColumnHeader_DescendingThenAscending()
     {
         Site.AddPassword("a", ("GenericField1", "mike"));

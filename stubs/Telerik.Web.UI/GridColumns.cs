@@ -48,7 +48,17 @@ namespace Telerik.Web.UI
             if (!AllowFiltering || UniqueName.Length == 0) return;
             RadTextBox box = new RadTextBox { ID = UniqueName + "Filter", AutoPostBack = AutoPostBackOnFilter };
             if (!FilterControlWidth.IsEmpty) box.Width = FilterControlWidth;
+            if (AutoPostBackOnFilter) box.TextChanged += FilterBox_TextChanged;
             cell.Controls.Add(box);
+        }
+
+        /// <summary>Filters the table view on DataField with CurrentFilterFunction (Contains, the only one); an empty box clears it.</summary>
+        private void FilterBox_TextChanged(object sender, EventArgs e)
+        {
+            RadTextBox box = (RadTextBox)sender;
+            GridTableView view = ((GridItem)box.NamingContainer).OwnerTableView;
+            view.FilterExpression = box.Text.Length == 0 ? "" : "([" + dataField + "] LIKE &quot;%" + box.Text + "%&quot;)";
+            view.Rebind();
         }
 
         /// <summary>Lets the markup write DataType="System.String".</summary>
