@@ -33,8 +33,14 @@ public partial class passwords_Shared_viewpasswords
 
     protected void PasswordListGrid_ItemCommand(object sender, GridCommandEventArgs e)
     {
-        if (e.CommandName == "RefreshGrid")
+        if (e.CommandName == "RefreshGrid" || e.CommandName == "RefreshGridsPendingReset")
             RefreshDataInDataGrid();
+        else if (e.CommandName == "FilterAuditing")
+        {
+            // Recent Activity shows the records of the row's password only
+            PasswordAuditingFilter.Text = e.CommandArgument.ToString();
+            gridPasswords.Rebind();
+        }
         else
         {
             String strFieldNameCommand = e.CommandName;
@@ -44,14 +50,25 @@ public partial class passwords_Shared_viewpasswords
             // Check to see if we're trying to view more info
             if (strFieldNameCommand != "")
             {
+                // The view link posts the PasswordGUID; Dependencies posts the PasswordID, by which the record is found
+                string passwordGUID = e.CommandArgument.ToString();
+                if (strFieldNameCommand == "Dependencies")
+                    using (SqlConnection myConnection = new SqlConnection(GlobalHelper.Data.ConnectionStringEncrypted()))
+                    using (SqlCommand myCommand = new SqlCommand("SELECT PasswordGUID FROM Passwords WHERE PasswordID = @PasswordID", myConnection))
+                    {
+                        myCommand.Parameters.AddWithValue("@PasswordID", int.Parse(passwordGUID));
+                        myConnection.Open();
+                        passwordGUID = myCommand.ExecuteScalar().ToString();
+                    }
+
                 // See if current user has access to view this record
-                PasswordList pl = new PasswordList(new Guid(e.CommandArgument.ToString()), HttpContext.Current.User.Identity.Name, false, false);
+                PasswordList pl = new PasswordList(new Guid(passwordGUID), HttpContext.Current.User.Identity.Name, false, false);
 
                 if (pl.LoggedInUserPermissions == AccessType.View ||
                     pl.LoggedInUserPermissions == AccessType.Modify ||
                     (pl.LoggedInUserPermissions == AccessType.Modify_Shared && pl.AdminOverridden && CurrentUser.HasPasswordModifyRights(pl.PasswordID)))
                 {
-                    Session["PasswordID"] = e.CommandArgument.ToString();
+                    Session["PasswordID"] = passwordGUID;
                     Session["PasswordCopy"] = pl;
                     Response.Redirect("/passwords/viewpassword.aspx");
                 }

@@ -57,16 +57,19 @@ public abstract partial class passwords_Shared_viewpasswords
 
     #region Recent Activity
 
-    // The audit records of the user's password lists of the past 30 days, at most 500
+    // The audit records of the user's password lists of the past 30 days, at most 500; of one password when FilterAuditing set it
     protected void gridPasswords_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
     {
         string sqlText = "Select Top 500 AuditDate, Activity, PasswordID, PasswordListID, UserID, FirstName, Surname, IPAddress, Description From Auditing " +
-                         "Where PasswordListID In (Select PasswordListID From PasswordListPermissions Where UserID = @UserID) And AuditDate >= DateAdd(day, -30, GetDate()) Order By AuditDate Desc";
+                         "Where PasswordListID In (Select PasswordListID From PasswordListPermissions Where UserID = @UserID) And AuditDate >= DateAdd(day, -30, GetDate())" +
+                         (PasswordAuditingFilter.Text != "" ? " And PasswordID = @PasswordID" : "") + " Order By AuditDate Desc";
         DataTable dt = new DataTable();
         using (SqlConnection myConnection = new SqlConnection(GlobalHelper.Data.ConnectionStringEncrypted()))
         using (SqlDataAdapter adapter = new SqlDataAdapter(sqlText, myConnection))
         {
             adapter.SelectCommand.Parameters.AddWithValue("@UserID", User.Identity.Name);
+            if (PasswordAuditingFilter.Text != "")
+                adapter.SelectCommand.Parameters.AddWithValue("@PasswordID", int.Parse(PasswordAuditingFilter.Text));
             adapter.Fill(dt);
         }
         gridPasswords.DataSource = dt;

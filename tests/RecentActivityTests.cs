@@ -66,4 +66,20 @@ public class RecentActivityTests
         b.Event("gridPasswords$r0$ViewFailedResetHistoryButton");
         Assert.EndsWith("/passwords/failedresethistory.aspx?PasswordID=7&PasswordListID=1", b.Location);
     }
+
+    [Fact]
+    public void Job12_FilterAuditing_ShowsThatPasswordsRecordsOnly()
+    {
+        int mail = Site.AddPassword("Mail server", ("GenericField1", "alpha"));
+        Audit("Password Viewed", mail, 1, 0, "mail viewed");
+        Audit("Password Viewed", mail + 1, 1, 0, "other viewed");
+        b.Get();
+        Assert.Equal(2, b.Rows("gridPasswords").Count);
+
+        b.Post(("RadGrid1$r0$ResetStatusImage.x", "1"), ("RadGrid1$r0$ResetStatusImage.y", "1"));
+
+        var rows = b.Rows("gridPasswords");
+        Assert.Single(rows);
+        Assert.Contains("mail viewed", rows[0]);
+    }
 }

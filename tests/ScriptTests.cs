@@ -136,4 +136,16 @@ function __doPostBack(target, arg) { posted.push(target); }
 
         Assert.Equal("4,4|abcd|ab|true", answer);
     }
+
+    [Fact]
+    public void Job12_StatusImageScripts_BringRecentActivityIntoViewAndShowTheMessage()
+    {
+        b.Get();
+
+        string answer = Run("var alerted = []; window.alert = function (t) { alerted.push(t); }; new El('RecentActivityPanel').scrollIntoView = function () { this.shown = true; };\n" +
+            "ShowAuditingFiltering(); displayPopupMessage('Grids have been refreshed.');\n" +
+            "console.log(els.RecentActivityPanel.shown + '|' + alerted.join());");
+
+        Assert.Equal("true|Grids have been refreshed.", answer);
+    }
 }

@@ -456,6 +456,16 @@ namespace ASP {
                     "\r\n                        box.blur();" +
                     "\r\n                    }" +
                     "\r\n                }" +
+                    "\r\n" +
+                    "\r\n                // The Reset and Heartbeat Status images: their FilterAuditing postback filters Recent" +
+                    "\r\n                // Activity to the row's password, so that panel comes into view." +
+                    "\r\n                function ShowAuditingFiltering() {" +
+                    "\r\n                    document.getElementById('RecentActivityPanel').scrollIntoView();" +
+                    "\r\n                }" +
+                    "\r\n" +
+                    "\r\n                function displayPopupMessage(text) {" +
+                    "\r\n                    window.alert(text);" +
+                    "\r\n                }" +
                     "\r\n            </script>" +
                     "\r\n            ");
             this.__PageInspector_EndRenderTracing(new object[] {
