@@ -47,8 +47,8 @@ public partial class passwords_Shared_viewpasswords
 
             Session["BulkResetList"] = null;
 
-            // Check to see if we're trying to view more info
-            if (strFieldNameCommand != "")
+            // Check to see if we're trying to view more info (the grid's own commands, such as Sort and Page, come here too)
+            if (strFieldNameCommand == "ViewPassword" || strFieldNameCommand == "Dependencies")
             {
                 // The view link posts the PasswordGUID; Dependencies posts the PasswordID, by which the record is found
                 string passwordGUID = e.CommandArgument.ToString();
@@ -129,7 +129,7 @@ public partial class passwords_Shared_viewpasswords
 
     protected void PasswordListGrid_DataBound(object sender, EventArgs e)
     {
-        if (PasswordListGrid.MasterTableView.GetItems(GridItemType.Item).Length < 1)
+        if (PasswordListGrid.MasterTableView.GetItems(GridItemType.Item).Length < 1 && PasswordListGrid.MasterTableView.FilterExpression == "")
         {
             PasswordListGrid.Visible = false;
         }
@@ -358,11 +358,12 @@ public partial class passwords_Shared_viewpasswords
     public static string[] CompletePasswordListAutoComplete(string prefixText, int count)
     {
         string SqlStatement = "SELECT DISTINCT V.Title, V.UserName, V.GenericField1, V.GenericField2, V.GenericField3, V.GenericField4, V.GenericField5, V.GenericField6, V.GenericField7, V.GenericField8 ";
-        SqlStatement += "FROM Passwords V WHERE prf_veil = 0 ORDER BY Title";
+        SqlStatement += "FROM Passwords V INNER JOIN PasswordListPermissions PP ON V.PasswordListID = PP.PasswordListID WHERE PP.UserID = @UserID AND prf_veil = 0 ORDER BY Title";
 
         DataSet ds = new DataSet();
         SqlConnection SqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["PasswordManagementConnectionString"].ToString());
         SqlDataAdapter SqlAdapter = new SqlDataAdapter(SqlStatement, SqlConn);
+        SqlAdapter.SelectCommand.Parameters.AddWithValue("@UserID", HttpContext.Current.User.Identity.Name);  // the titles of the user's password lists only
         SqlAdapter.Fill(ds);
 
         DataView dv = new DataView(ds.Tables[0]);
@@ -377,7 +378,7 @@ public partial class passwords_Shared_viewpasswords
             string filter = string.Format("UserName LIKE '%{0}%'", prefixText.ToUpper().Replace("USERNAME=**", "").Replace("'", "''")); ;
             dv.RowFilter = filter;
         }
-        else
+        else if (prefixText.ToUpper() != "TITLE=") // no search text: all titles
         {
             string filter = string.Format("Title LIKE '%{0}%' OR GenericField1 LIKE '%{0}%' OR GenericField2 LIKE '%{0}%' OR GenericField3 LIKE '%{0}%' OR GenericField4 LIKE '%{0}%' OR GenericField5 LIKE '%{0}%' OR GenericField6 LIKE '%{0}%' OR GenericField7 LIKE '%{0}%' OR GenericField8 LIKE '%{0}%' OR UserName LIKE '%{0}%' OR     ISNULL(GenericField7, '') + ' ' + ISNULL(GenericField8, '') LIKE '%{0}%' OR    ISNULL(GenericField7, '') + ' ' + ISNULL(GenericField8, '') + ' ' + ISNULL(Title, '') LIKE '%{0}%'", prefixText.ToUpper().Replace("'", "''"));
             dv.RowFilter = filter;

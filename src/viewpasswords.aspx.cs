@@ -156,7 +156,7 @@ public partial class passwords_Shared_viewpasswords : SharedPage
                 }
                 else
                 {
-                    for (int i = 0; i < rgPasswordList.Columns.Count; i++)
+                    for (int i = 0; i < rgPasswordList.Items.Count; i++)
                     {
                         foreach (GridColumn column in rgPasswordList.Columns)
                         {
@@ -216,7 +216,7 @@ public partial class passwords_Shared_viewpasswords : SharedPage
         txtPasswordList.Focus();
 
         if (txtPasswordList.Text != "")
-            lblPasswordListResults.Text = rgPasswordList.Items.Count.ToString() + " records found in search for '" + HttpUtility.HtmlEncode(txtPasswordList.Text) + "'";
+            lblPasswordListResults.Text = ((DataTable)rgPasswordList.DataSource).Rows.Count.ToString() + " records found in search for '" + HttpUtility.HtmlEncode(txtPasswordList.Text) + "'";
         else
             lblPasswordListResults.Text = "";
     }
@@ -250,7 +250,7 @@ public partial class passwords_Shared_viewpasswords : SharedPage
 
     protected void rgPasswordList_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
     {
-        _PasswordList.PasswordListPageView = (Request.QueryString["View"] != null) ? rbtnListView.SelectedItem.Value = Request.QueryString["View"] : rbtnListView.SelectedItem.Value;
+        _PasswordList.PasswordListPageView = (Request.QueryString["View"] != null) ? rbtnListView.SelectedValue = Request.QueryString["View"] : rbtnListView.SelectedItem.Value;
         rgPasswordList.DataSource = _PasswordList.GetPasswordListLastAccessed();
     }
 
@@ -414,6 +414,7 @@ public partial class passwords_Shared_viewpasswords : SharedPage
 
                 #endregion
 
+                _AccountEnabled = HttpUtility.HtmlEncode(DataBinder.Eval(e.Item.DataItem, "Reason").ToString()) != "2";  // 2: the account is disabled
                 _AccountExpired = false;
                 _ForcePasswordChange = false;
                 _ManagedAccount = false;
@@ -797,6 +798,10 @@ public partial class passwords_Shared_viewpasswords : SharedPage
                         {
                             while (myReader.Read())
                             {
+                                // Only a user with the modify right on the password may change it
+                                if (!Passwordstate.UI.CurrentUser.CanModifyPassword(passwordID))
+                                    throw new System.UnauthorizedAccessException("You do not have access to modify this password.");
+
                                 // First we update the Password Records
                                 PasswordUtility.AuditEditExistingPassword(passwordID, GenericFieldLabel(column),
                                                                                               myReader["Title"].ToString(),

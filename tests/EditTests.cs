@@ -69,6 +69,24 @@ public class EditTests
     }
 
     [Fact]
+    public void SaveTextBoxText_NeedsTheModifyRight()
+    {
+        int id = Site.AddPassword("Mail server", ("GenericField1", "alpha"), ("GenericField2", "kept"));
+
+        foreach (string permission in new[] { "V", "S" })
+        {
+            Site.Exec("UPDATE PasswordListPermissions SET Permissions = @p0", permission);
+            var answer = Save(id, "GenericField2", "changed");
+            Assert.Equal(500, b.Status);
+            Assert.Contains("You do not have access", (string)answer["ErrorMessage"]);
+            Assert.Equal("kept", Site.Stored(id, "GenericField2"));
+        }
+
+        Site.Exec("INSERT INTO PasswordACL (PasswordID, UserID, Permissions) VALUES (@p0, @p1, 'M')", id, @"EXAMPLE\jsmith");
+        Assert.Equal("OK", Save(id, "GenericField2", "changed")["Status"]);
+    }
+
+    [Fact]
     public void SaveOfField1_OfADirectoryLinkedRecord_ResetsTheAccountInTheDirectory()
     {
         int id = Site.AddPassword("svc-backup", ("GenericField1", "old"));
@@ -98,6 +116,7 @@ public class EditTests
         Site.AddPassword("Mail relay", ("UserName", "mbrown"));
         Site.AddPassword("Backup", ("UserName", "svc-backup"));
         Site.AddPassword("Mail veiled", ("UserName", "tlee"), ("prf_veil", 1));
+        Site.Exec("INSERT INTO Passwords (PasswordListID, Title) VALUES (2, 'Mail of another list')");
     }
 
     [Fact]

@@ -51,6 +51,8 @@ public class GridTests
         Assert.DoesNotContain("lblpw_LockedOut", b.Row("m-jsmith"));
         Assert.DoesNotContain("lblpw_LockedOut", b.Row("m-reason2"));
         Assert.Matches(Shown("lblpw_LockedOut", "Locked Out"), b.Row("m-reason4"));
+        Assert.Matches(Shown("lblpw_AccountDisabled", "Account Disabled"), b.Row("m-reason2"));
+        Assert.Matches(Shown("lblpw_AccountEnabled", "Account Enabled"), b.Row("m-reason4"));
         Assert.Matches(Shown("lblpw_ChangePasswordDomainUser", "Domain Account"), b.Row("m-jsmith"));
         Assert.Matches(Shown("lblpw_ChangePasswordLocalUser", "Local Account"), b.Row("m-managed"));
         Assert.Matches(Shown("lblpw_ManagedAccount", "Managed"), b.Row("m-managed"));
@@ -179,11 +181,12 @@ public class GridTests
     {
         ShowField6();
         b.Get();
-        int grid = b.Headers().Count(h => h == "Field 6");
+        int grid = b.Headers().Count(h => h == "Field 6"), all = b.Headers().Count;
 
         b.Get("?View=List");
 
         Assert.Equal(grid - 2, b.Headers().Count(h => h == "Field 6"));
+        Assert.Equal(all - 2, b.Headers().Count);
         Assert.Contains("value=\"List\" checked=\"checked\"", b.Html);
     }
 

@@ -5,8 +5,8 @@ namespace ASP {
         // ---- Field 3: columns 313-332 ----
         // The slots that no line names (322, 329, 336, 342, 356, 362, 369) hold the row's title link and
         // status columns, which the handlers look up by these UniqueNames. Page_Init hides columns 0-6,
-        // 21, 23 (336) and 25 always and 18 and 19 (322) when a Field 6 heading is set, so the title link
-        // sits in 342, and the labels of the Managed (322) and change-type (336) columns sit in 329.
+        // 21, 23 (336) and 25, and Managed (322) is built hidden, so the title link sits in 342, and the
+        // labels of the Managed (322) and change-type (336) columns sit in 329.
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control320() {

@@ -44,5 +44,24 @@ namespace Passwordstate.UI
                 }
             }
         }
+
+        // Whether the user may change the password: Modify on its list, or Modify_Shared there with the modify right on the password itself
+        public static bool CanModifyPassword(int passwordID)
+        {
+            using (SqlConnection myConnection = new SqlConnection(Data.ConnectionStringEncrypted()))
+            {
+                using (SqlCommand myCommand = new SqlCommand("SELECT PP.Permissions FROM Passwords P INNER JOIN PasswordListPermissions PP ON P.PasswordListID = PP.PasswordListID " +
+                                                             "WHERE P.PasswordID = @PasswordID AND PP.UserID = @UserID", myConnection))
+                {
+                    myCommand.Parameters.AddWithValue("@PasswordID", passwordID);
+                    myCommand.Parameters.AddWithValue("@UserID", HttpContext.Current.User.Identity.Name);
+
+                    myConnection.Open();
+                    object permissions = myCommand.ExecuteScalar();
+
+                    return permissions != null && (permissions.ToString() == "M" || (permissions.ToString() == "S" && HasPasswordModifyRights(passwordID)));
+                }
+            }
+        }
     }
 }

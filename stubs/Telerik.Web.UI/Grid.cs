@@ -214,10 +214,11 @@ namespace Telerik.Web.UI
             Rebind();
         }
 
-        /// <summary>Sort and Page commands are the grid's own; any other command is raised as ItemCommand.</summary>
+        /// <summary>Every command is raised as ItemCommand; the grid then handles its own Sort and Page commands.</summary>
         protected override bool OnBubbleEvent(object source, EventArgs args)
         {
             if (!(args is GridCommandEventArgs command)) return false;
+            ItemCommand?.Invoke(this, command);
             if (command.CommandName == "Sort")
             {
                 string expression = (string)command.CommandArgument;
@@ -232,8 +233,6 @@ namespace Telerik.Web.UI
                 masterTableView.CurrentPageIndex += (string)command.CommandArgument == "Next" ? 1 : -1;
                 Rebind();
             }
-            else
-                ItemCommand?.Invoke(this, command);
             return true;
         }
 
