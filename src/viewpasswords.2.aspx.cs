@@ -620,7 +620,7 @@ public partial class passwords_Shared_viewpasswords
     private void MaskedGenericField9Text_DataBinding(object sender, EventArgs e)
     {
         Literal literal = (Literal)sender;
-        literal.Text = Convert.ToString(MaskPassword(GridItemValue(literal, "GenericField9")));
+        literal.Text = MaskPassword(GridItemValue(literal, "GenericField9"));
     }
 
     private void MaskedGenericField9Button_DataBinding(object sender, EventArgs e)

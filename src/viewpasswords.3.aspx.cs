@@ -224,7 +224,7 @@ public partial class passwords_Shared_viewpasswords
     {
         Literal maskedText = (Literal)sender;
         GridItem item = (GridItem)maskedText.BindingContainer;
-        maskedText.Text = Convert.ToString(MaskPassword(GetFieldText(item, "GenericField10")));
+        maskedText.Text = MaskPassword(GetFieldText(item, "GenericField10"));
     }
 
     private void MaskedGenericField10Button_DataBinding(object sender, EventArgs e)
@@ -260,7 +260,7 @@ public partial class passwords_Shared_viewpasswords
         clipContainer.Text = "\r\n                                            <div id=\"d_clip_container\" style=\"display: "
             + display
             + ";\">\r\n                                                <div class=\"multiple\" id='"
-            + Convert.ToString(Passwordstate.Crypto.XOREncryption("9119", password))
+            + Passwordstate.Crypto.XOREncryption("9119", password)
             + "' clipValue=\"\" commandargument=\""
             + commandArgument
             + "\" title=\"Copy password to clipboard\"></div>\r\n                                            </div>\r\n                                        ";

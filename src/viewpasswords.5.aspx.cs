@@ -39,14 +39,14 @@ public abstract partial class passwords_Shared_viewpasswords
     // Puts the password that initiateShowHidePassword asked for (PasswordID and ObjectValue, the field) into hiddenPasswordField
     protected void GetValueButton_Click(object sender, EventArgs e)
     {
-        DataView dv = new DataView((DataTable)_PasswordList.GetPasswordListLastAccessed());
+        DataView dv = new DataView(_PasswordList.GetPasswordListLastAccessed());
         dv.RowFilter = "PasswordID = " + int.Parse(PasswordID.Text);
         hiddenPasswordField.Value = dv.Count > 0 ? dv[0][ObjectValue.Text].ToString() : "";
     }
 
     #region Field 8 password
 
-    // The compiled page builds these three children of the Field 8 password cell (418, 419 and 421)
+    // The compiled page builds these three children of the Field 8 password cell
     protected abstract Control CreateGenericField8PasswordSpacer();
 
     protected abstract Control CreateMaskedGenericField8Button();

@@ -274,7 +274,7 @@ public partial class passwords_Shared_viewpasswords : SharedPage
         if (e.Item is GridGroupHeaderItem)
         {
             GridGroupHeaderItem item = (GridGroupHeaderItem)e.Item;
-            item.DataCell.Text = "<span class='RadGridGroupLabel'>" + item.DataCell.Text + "</span>&nbsp;<span class='RadGridGroupLabelCount'> (" + ((GridGroupHeaderItem)(e.Item)).ItemCount + ")</span>";
+            item.DataCell.Text = "<span class='RadGridGroupLabel'>" + item.DataCell.Text + "</span>&nbsp;<span class='RadGridGroupLabelCount'> (" + item.ItemCount + ")</span>";
         }
 
         if (e.Item is GridFilteringItem)

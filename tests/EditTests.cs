@@ -5,8 +5,8 @@ using System.Linq;
 using GlobalHelper;
 using Xunit;
 
-// Jobs 5 and 6: the page methods SaveTextBoxText and CompletePasswordListAutoComplete, called as the
-// page's script calls them (after the page was opened in the same session).
+// The page methods SaveTextBoxText and CompletePasswordListAutoComplete, called as the page's
+// script calls them (after the page was opened in the same session).
 [Collection("site")]
 public class EditTests
 {

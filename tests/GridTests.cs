@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using GlobalHelper;
 using Xunit;
 
-// Jobs 1-4, 8 and 9: the password grid as the page renders it, and the rules behind its rows.
+// The password grid as the page renders it, and the rules behind its rows.
 [Collection("site")]
 public class GridTests
 {
@@ -181,11 +181,11 @@ public class GridTests
     {
         ShowField6();
         b.Get();
-        int grid = b.Headers().Count(h => h == "Field 6"), all = b.Headers().Count;
+        int field6 = b.Headers().Count(h => h == "Field 6"), all = b.Headers().Count;
 
         b.Get("?View=List");
 
-        Assert.Equal(grid - 2, b.Headers().Count(h => h == "Field 6"));
+        Assert.Equal(field6 - 2, b.Headers().Count(h => h == "Field 6"));
         Assert.Equal(all - 2, b.Headers().Count);
         Assert.Contains("value=\"List\" checked=\"checked\"", b.Html);
     }

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Xunit;
 
-// Job 10: the recent activity grid (gridPasswords) and its commands.
+// The recent activity grid (gridPasswords) and its commands.
 [Collection("site")]
 public class RecentActivityTests
 {

@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 using System.Web;
 using Xunit;
 
-// Job 11: the page's own script (RadCodeBlock4), as the page renders it, run by node against a small
+// The page's own script (RadCodeBlock4), as the page renders it, run by node against a small
 // stand-in of the browser's document; the server half of each exchange through the site.
 [Collection("site")]
 public class ScriptTests
@@ -45,9 +45,9 @@ function __doPostBack(target, arg) { posted.push(target); }
         b.Get();
         Match button = Regex.Match(b.Row("alpha"), "<a id=\"([^\"]*MaskedGenericField2Button[^\"]*)\"[^>]*hiddenValues=\"([^\"]*)\"[^>]*>([^<]*)</a>");
         string id = button.Groups[1].Value, hidden = HttpUtility.HtmlDecode(button.Groups[2].Value), masked = button.Groups[3].Value;
-        string button_ = "var btn = new El(" + Js(id) + ", { hiddenValues: " + Js(hidden) + " }); btn.innerHTML = " + Js(masked) + ";\n";
+        string newButton = "var btn = new El(" + Js(id) + ", { hiddenValues: " + Js(hidden) + " }); btn.innerHTML = " + Js(masked) + ";\n";
 
-        string asked = Run(button_ + "initiateShowHidePassword(btn.id, btn.innerHTML);\n" +
+        string asked = Run(newButton + "initiateShowHidePassword(btn.id, btn.innerHTML);\n" +
             "console.log([posted[0], els.PasswordID.value, els.ObjectID.value, els.ObjectValue.value].join('|'));");
         string[] f = asked.Split('|');
         Assert.Equal("GetValueButton", f[0]);
@@ -57,7 +57,7 @@ function __doPostBack(target, arg) { posted.push(target); }
         string field = Regex.Match(b.Html, "<input [^>]*id=\"hiddenPasswordField\"[^>]*>").Value;
         Assert.Contains("value=\"s3cret-two\"", field);
 
-        string shown = Run(button_ + "els.ObjectID.value = " + Js(f[2]) + "; els.hiddenPasswordField.value = 's3cret-two';\n" +
+        string shown = Run(newButton + "els.ObjectID.value = " + Js(f[2]) + "; els.hiddenPasswordField.value = 's3cret-two';\n" +
             "listeners['window.load'](); var text = btn.textContent; initiateShowHidePassword(btn.id, text);\n" +
             "console.log(text + '|' + btn.innerHTML + '|' + els.hiddenPasswordField.value);");
         Assert.Equal("s3cret-two|" + masked + "|", shown);

@@ -380,8 +380,8 @@ namespace ASP {
             @__ctrl116 = this.__BuildControl__control758();
             @__parser.AddParsedSubObject(@__ctrl116);
             // Trace data for Page Inspector records the control together with its start offset and
-            // length in the markup, here 39935 and 135278. The last entry is false because this is
-            // a server control rather than a literal.
+            // length in the markup. The last entry is false because this is a server control rather
+            // than a literal.
             object[] @__trace = new object[5];
             @__trace[0] = @__ctrl1;
             @__trace[1] = null;
@@ -406,8 +406,7 @@ namespace ASP {
             @__trace[1] = null;
             @__trace[2] = 175213;
             @__trace[3] = 6;
-            // Literal controls are traced with true, which marks them as markup text. Here the
-            // literal starts at offset 175213 and is 6 characters long.
+            // Literal controls are traced with true, which marks them as markup text.
             @__trace[4] = true;
             this.__PageInspector_SetTraceData(@__trace);
             @__ctrl = @__ctrl1;
@@ -548,8 +547,7 @@ namespace ASP {
             // This fixed hash identifies the compiled page type, for example when ViewState is
             // validated. If the markup changes, it must change with it, or state posted from an
             // older build may be accepted as matching.
-            int hash = 634752070;
-            return hash;
+            return 634752070;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -576,8 +574,7 @@ namespace __ASP {
         public static object Create_ASP_passwords_shared_viewpasswords_aspx() {
             // The factory creates pages without reflection. The compiled page type must keep a
             // public parameterless constructor for this call.
-            object ctrl = new global::ASP.passwords_shared_viewpasswords_aspx();
-            return ctrl;
+            return new global::ASP.passwords_shared_viewpasswords_aspx();
         }
     }
 }

@@ -127,7 +127,7 @@ namespace ASP {
                         #line hidden
                         
                         #line 659 "~/passwords/Shared/viewpasswords.aspx"
-                        @__ctrl.SetDataBoundString(2, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf((((object)System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "URL").ToString()) == (object)System.DBNull.Value) 
+                        @__ctrl.SetDataBoundString(2, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf((((object)System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "URL").ToString()) == System.DBNull.Value) 
                                         | Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "URL").ToString()), "", false) == 0), "&nbsp;", System.Web.HttpUtility.HtmlEncode(this.Eval("URL"))), System.Globalization.CultureInfo.CurrentCulture));
                         
                         #line default

@@ -32,8 +32,6 @@ namespace ASP {
                         136054, 
                         50, 
                         true});
-            // The trace call above only records the literal's source position. The literal itself
-            // is returned unchanged.
             return @__ctrl;
         }
         
@@ -195,7 +193,7 @@ namespace ASP {
             // HTML-encodes the value and compares it to an empty string, so an empty password
             // renders as a non-breaking space. That space stops the cell from collapsing. A null
             // data item value would make ToString throw before the test is reached.
-            target.SetDataBoundString(0, System.Convert.ToString(((object)(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "Password").ToString()), "", false) == 0), "&nbsp;", MaskPassword(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.Eval("Password")))))), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "Password").ToString()), "", false) == 0), "&nbsp;", MaskPassword(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.Eval("Password")))), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -299,7 +299,7 @@ namespace ASP {
 
         /// <summary>
         /// The grid's own actions: print the page and switch between the grid and the list view
-        /// (the ?View= query that rgPasswordList_NeedDataSource reads). Number 597 stays unused.
+        /// (the ?View= query that rgPasswordList_NeedDataSource reads).
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlGridActions() {
@@ -717,7 +717,7 @@ namespace ASP {
             global::Telerik.Web.UI.GridItem Container;
             dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.Image)(sender));
             Container = ((global::Telerik.Web.UI.GridItem)(dataBindingExpressionBuilderTarget.BindingContainer));
-            dataBindingExpressionBuilderTarget.Visible = ((bool)(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "PasswordID").ToString() == "" ? false : true));
+            dataBindingExpressionBuilderTarget.Visible = global::System.Web.UI.DataBinder.Eval(Container.DataItem, "PasswordID").ToString() == "" ? false : true;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -912,7 +912,7 @@ namespace ASP {
             global::Telerik.Web.UI.GridItem Container;
             dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.LinkButton)(sender));
             Container = ((global::Telerik.Web.UI.GridItem)(dataBindingExpressionBuilderTarget.BindingContainer));
-            dataBindingExpressionBuilderTarget.Visible = ((bool)(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "PasswordID").ToString() == "" ? false : true));
+            dataBindingExpressionBuilderTarget.Visible = global::System.Web.UI.DataBinder.Eval(Container.DataItem, "PasswordID").ToString() == "" ? false : true;
             dataBindingExpressionBuilderTarget.CommandArgument = global::System.Convert.ToString(string.Format("{0}\u00bf{1}", this.Eval("PasswordID"), this.Eval("PasswordListID")), global::System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -962,7 +962,7 @@ namespace ASP {
             global::Telerik.Web.UI.GridItem Container;
             dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.LinkButton)(sender));
             Container = ((global::Telerik.Web.UI.GridItem)(dataBindingExpressionBuilderTarget.BindingContainer));
-            dataBindingExpressionBuilderTarget.Visible = ((bool)(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "PasswordID").ToString() == "" ? false : true));
+            dataBindingExpressionBuilderTarget.Visible = global::System.Web.UI.DataBinder.Eval(Container.DataItem, "PasswordID").ToString() == "" ? false : true;
             dataBindingExpressionBuilderTarget.CommandArgument = global::System.Convert.ToString(string.Format("{0}\u00bf{1}", this.Eval("PasswordID"), this.Eval("PasswordListID")), global::System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -1012,7 +1012,7 @@ namespace ASP {
             global::Telerik.Web.UI.GridItem Container;
             dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.LinkButton)(sender));
             Container = ((global::Telerik.Web.UI.GridItem)(dataBindingExpressionBuilderTarget.BindingContainer));
-            dataBindingExpressionBuilderTarget.Visible = ((bool)(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Activity").ToString() == "Password Reset Failed" ? true : false));
+            dataBindingExpressionBuilderTarget.Visible = global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Activity").ToString() == "Password Reset Failed" ? true : false;
             dataBindingExpressionBuilderTarget.CommandArgument = global::System.Convert.ToString(string.Format("{0}\u00bf{1}", this.Eval("PasswordID"), this.Eval("PasswordListID")), global::System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -1059,7 +1059,7 @@ namespace ASP {
             global::Telerik.Web.UI.GridItem Container;
             dataBindingExpressionBuilderTarget = ((global::System.Web.UI.HtmlControls.HtmlGenericControl)(sender));
             Container = ((global::Telerik.Web.UI.GridItem)(dataBindingExpressionBuilderTarget.BindingContainer));
-            dataBindingExpressionBuilderTarget.Visible = ((bool)(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "PasswordID").ToString() == "" ? false : true));
+            dataBindingExpressionBuilderTarget.Visible = global::System.Web.UI.DataBinder.Eval(Container.DataItem, "PasswordID").ToString() == "" ? false : true;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1105,7 +1105,7 @@ namespace ASP {
             global::Telerik.Web.UI.GridItem Container;
             dataBindingExpressionBuilderTarget = ((global::System.Web.UI.HtmlControls.HtmlGenericControl)(sender));
             Container = ((global::Telerik.Web.UI.GridItem)(dataBindingExpressionBuilderTarget.BindingContainer));
-            dataBindingExpressionBuilderTarget.Visible = ((bool)(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Activity").ToString() == "Password Reset Failed" ? true : false));
+            dataBindingExpressionBuilderTarget.Visible = global::System.Web.UI.DataBinder.Eval(Container.DataItem, "Activity").ToString() == "Password Reset Failed" ? true : false;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1280,7 +1280,7 @@ namespace ASP {
                         "AuditDate"};
             @__ctrl.AllowFilteringByColumn = false;
             @__ctrl.PagerStyle.Mode = global::Telerik.Web.UI.GridPagerMode.NextPrev;
-            global::Telerik.Web.UI.GridColumnCollection @__ctrl1 = ((global::Telerik.Web.UI.GridColumnCollection)(@__ctrl.Columns));
+            global::Telerik.Web.UI.GridColumnCollection @__ctrl1 = @__ctrl.Columns;
             this.__BuildControl__control633(@__ctrl1);
         }
 
@@ -1310,14 +1310,15 @@ namespace ASP {
             @__ctrl.ReorderColumnsOnClient = false;
             @__ctrl.ColumnsReorderMethod = global::Telerik.Web.UI.GridClientSettings.GridColumnsReorderMethod.Reorder;
             @__ctrl.EnableRowHoverStyle = true;
-            global::Telerik.Web.UI.GridSelecting @__ctrl1 = ((global::Telerik.Web.UI.GridSelecting)(@__ctrl.Selecting));
+            global::Telerik.Web.UI.GridSelecting @__ctrl1 = @__ctrl.Selecting;
             this.__BuildControl__control677(@__ctrl1);
-            global::Telerik.Web.UI.GridResizing @__ctrl2 = ((global::Telerik.Web.UI.GridResizing)(@__ctrl.Resizing));
+            global::Telerik.Web.UI.GridResizing @__ctrl2 = @__ctrl.Resizing;
             this.__BuildControl__control678(@__ctrl2);
         }
 
         /// <summary>
-        /// The recent activity grid: the list's audit records (at most 500 of the past 30 days).
+        /// The recent activity grid: the audit records of the user's lists (at most 500 of the past
+        /// 30 days).
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadGrid __BuildControlgridPasswords() {
@@ -1329,11 +1330,11 @@ namespace ASP {
             @__ctrl1.ID = "gridPasswords";
             @__ctrl1.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);
             @__ctrl1.AutoGenerateColumns = false;
-            global::Telerik.Web.UI.GridTableView @__ctrl2 = ((global::Telerik.Web.UI.GridTableView)(@__ctrl1.MasterTableView));
+            global::Telerik.Web.UI.GridTableView @__ctrl2 = @__ctrl1.MasterTableView;
             this.__BuildControl__control632(@__ctrl2);
-            global::Telerik.Web.UI.GridGroupingSettings @__ctrl3 = ((global::Telerik.Web.UI.GridGroupingSettings)(@__ctrl1.GroupingSettings));
+            global::Telerik.Web.UI.GridGroupingSettings @__ctrl3 = @__ctrl1.GroupingSettings;
             this.__BuildControl__control675(@__ctrl3);
-            global::Telerik.Web.UI.GridClientSettings @__ctrl4 = ((global::Telerik.Web.UI.GridClientSettings)(@__ctrl1.ClientSettings));
+            global::Telerik.Web.UI.GridClientSettings @__ctrl4 = @__ctrl1.ClientSettings;
             this.__BuildControl__control676(@__ctrl4);
             @__ctrl1.DataBound += new global::System.EventHandler(this.gridBound);
             @__ctrl1.ItemCommand += new global::Telerik.Web.UI.GridCommandEventHandler(this.cmdGrid);
@@ -1366,7 +1367,7 @@ namespace ASP {
 
         /// <summary>
         /// The recent activity section: its title, the info icon, the clear-filter link and the
-        /// audit grid. Numbers 681 to 695 stay unused.
+        /// audit grid.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadAjaxPanel __BuildControlRecentActivityPanel() {

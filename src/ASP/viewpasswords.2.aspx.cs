@@ -13,16 +13,14 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private Telerik.Web.UI.GridTemplateColumn __BuildControl__control293() {
         Telerik.Web.UI.GridTemplateColumn ctrl = new Telerik.Web.UI.GridTemplateColumn();
-        System.Web.UI.CompiledBindableTemplateBuilder __ctrl;
-        __ctrl = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control294), null);
-        ctrl.ItemTemplate = __ctrl;
+        ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control294), null);
         ctrl.DataField = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).UniqueName = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).SortExpression = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).HeaderText = "Field 2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).DataType = typeof(string);
-        ((Telerik.Web.UI.GridColumn)(ctrl)).AutoPostBackOnFilter = true;
-        ((Telerik.Web.UI.GridColumn)(ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+        ctrl.UniqueName = "GenericField2";
+        ctrl.SortExpression = "GenericField2";
+        ctrl.HeaderText = "Field 2";
+        ctrl.DataType = typeof(string);
+        ctrl.AutoPostBackOnFilter = true;
+        ctrl.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
         return ctrl;
     }
     
@@ -126,16 +124,14 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private Telerik.Web.UI.GridTemplateColumn __BuildControl__control296() {
         Telerik.Web.UI.GridTemplateColumn ctrl = new Telerik.Web.UI.GridTemplateColumn();
-        System.Web.UI.CompiledBindableTemplateBuilder __ctrl;
-        __ctrl = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control297), null);
-        ctrl.ItemTemplate = __ctrl;
+        ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control297), null);
         ctrl.DataField = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).UniqueName = "GenericField2Password";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).SortExpression = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).HeaderText = "Field 2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).DataType = typeof(string);
-        ((Telerik.Web.UI.GridColumn)(ctrl)).AutoPostBackOnFilter = true;
-        ((Telerik.Web.UI.GridColumn)(ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+        ctrl.UniqueName = "GenericField2Password";
+        ctrl.SortExpression = "GenericField2";
+        ctrl.HeaderText = "Field 2";
+        ctrl.DataType = typeof(string);
+        ctrl.AutoPostBackOnFilter = true;
+        ctrl.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
         return ctrl;
     }
     
@@ -260,18 +256,16 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private Telerik.Web.UI.GridTemplateColumn __BuildControl__control302() {
         Telerik.Web.UI.GridTemplateColumn ctrl = new Telerik.Web.UI.GridTemplateColumn();
-        System.Web.UI.CompiledBindableTemplateBuilder __ctrl;
-        __ctrl = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control303), null);
-        ctrl.ItemTemplate = __ctrl;
+        ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control303), null);
         ctrl.DataField = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).UniqueName = "GenericField2URL1";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).SortExpression = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).HeaderText = "Field 2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).DataType = typeof(string);
-        ((Telerik.Web.UI.GridColumn)(ctrl)).AutoPostBackOnFilter = true;
-        ((Telerik.Web.UI.GridColumn)(ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
-        ((Telerik.Web.UI.GridColumn)(ctrl)).HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
-        ((Telerik.Web.UI.GridColumn)(ctrl)).ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        ctrl.UniqueName = "GenericField2URL1";
+        ctrl.SortExpression = "GenericField2";
+        ctrl.HeaderText = "Field 2";
+        ctrl.DataType = typeof(string);
+        ctrl.AutoPostBackOnFilter = true;
+        ctrl.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+        ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        ctrl.ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
         return ctrl;
     }
     
@@ -311,33 +305,31 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private Telerik.Web.UI.GridTemplateColumn __BuildControl__control309() {
         Telerik.Web.UI.GridTemplateColumn ctrl = new Telerik.Web.UI.GridTemplateColumn();
-        System.Web.UI.CompiledBindableTemplateBuilder __ctrl;
-        __ctrl = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control310), null);
-        ctrl.ItemTemplate = __ctrl;
+        ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control310), null);
         ctrl.DataField = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).UniqueName = "GenericField2URL2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).SortExpression = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).HeaderText = "Field 2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).DataType = typeof(string);
-        ((Telerik.Web.UI.GridColumn)(ctrl)).AutoPostBackOnFilter = true;
-        ((Telerik.Web.UI.GridColumn)(ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+        ctrl.UniqueName = "GenericField2URL2";
+        ctrl.SortExpression = "GenericField2";
+        ctrl.HeaderText = "Field 2";
+        ctrl.DataType = typeof(string);
+        ctrl.AutoPostBackOnFilter = true;
+        ctrl.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
         return ctrl;
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private Telerik.Web.UI.GridDateTimeColumn __BuildControl__control312() {
         Telerik.Web.UI.GridDateTimeColumn ctrl = new Telerik.Web.UI.GridDateTimeColumn();
-        ((Telerik.Web.UI.GridBoundColumn)(ctrl)).DataField = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).UniqueName = "GenericField2Date";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).SortExpression = "GenericField2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).HeaderText = "Field 2";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).DataType = typeof(System.DateTime);
-        ((Telerik.Web.UI.GridEditableColumn)(ctrl)).ConvertEmptyStringToNull = true;
-        ((Telerik.Web.UI.GridColumn)(ctrl)).ItemStyle.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
-        ((Telerik.Web.UI.GridColumn)(ctrl)).HeaderStyle.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
-        ((Telerik.Web.UI.GridColumn)(ctrl)).FilterControlWidth = new System.Web.UI.WebControls.Unit(110D, System.Web.UI.WebControls.UnitType.Pixel);
-        ((Telerik.Web.UI.GridColumn)(ctrl)).AutoPostBackOnFilter = false;
-        ((Telerik.Web.UI.GridColumn)(ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+        ctrl.DataField = "GenericField2";
+        ctrl.UniqueName = "GenericField2Date";
+        ctrl.SortExpression = "GenericField2";
+        ctrl.HeaderText = "Field 2";
+        ctrl.DataType = typeof(System.DateTime);
+        ctrl.ConvertEmptyStringToNull = true;
+        ctrl.ItemStyle.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+        ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+        ctrl.FilterControlWidth = new System.Web.UI.WebControls.Unit(110D, System.Web.UI.WebControls.UnitType.Pixel);
+        ctrl.AutoPostBackOnFilter = false;
+        ctrl.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
         return ctrl;
     }
     
@@ -373,16 +365,14 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private Telerik.Web.UI.GridTemplateColumn __BuildControl__control313() {
         Telerik.Web.UI.GridTemplateColumn ctrl = new Telerik.Web.UI.GridTemplateColumn();
-        System.Web.UI.CompiledBindableTemplateBuilder __ctrl;
-        __ctrl = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control314), null);
-        ctrl.ItemTemplate = __ctrl;
+        ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control314), null);
         ctrl.DataField = "GenericField3";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).UniqueName = "GenericField3";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).SortExpression = "GenericField3";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).HeaderText = "Field 3";
-        ((Telerik.Web.UI.GridColumn)(ctrl)).DataType = typeof(string);
-        ((Telerik.Web.UI.GridColumn)(ctrl)).AutoPostBackOnFilter = true;
-        ((Telerik.Web.UI.GridColumn)(ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+        ctrl.UniqueName = "GenericField3";
+        ctrl.SortExpression = "GenericField3";
+        ctrl.HeaderText = "Field 3";
+        ctrl.DataType = typeof(string);
+        ctrl.AutoPostBackOnFilter = true;
+        ctrl.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
         return ctrl;
     }
     

@@ -400,8 +400,8 @@ namespace ASP
             Telerik.Web.UI.GridTemplateColumn __ctrl;
             __ctrl = new Telerik.Web.UI.GridTemplateColumn();
             __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(__BuildControl__control546), null);
-            // Only this column sets DataField, giving the grid a field name for the column beyond
-            // the template.
+            // Unlike the Reset Status and Heartbeat Status columns, this one sets DataField, giving
+            // the grid a field name for the column beyond the template.
             __ctrl.DataField = "Dependencies";
             __ctrl.UniqueName = "Dependencies";
             __ctrl.SortExpression = "Dependencies";
@@ -453,7 +453,7 @@ namespace ASP
             // The value is compared as text, case-sensitively, against exactly "False". Any other
             // text, including an empty string from a database null, shows yes.png. A null value
             // throws on ToString before the comparison is made.
-            target.ImageUrl = System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.UI.DataBinder.Eval(Container.DataItem, "PasswordResetEnabled").ToString(), "False", false) == 0), ((object)("/images/no.png")), ((object)("/images/yes.png"))), System.Globalization.CultureInfo.CurrentCulture);
+            target.ImageUrl = System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.UI.DataBinder.Eval(Container.DataItem, "PasswordResetEnabled").ToString(), "False", false) == 0), "/images/no.png", "/images/yes.png"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         private System.Web.UI.LiteralControl __BuildControl__control558()

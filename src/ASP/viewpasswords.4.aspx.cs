@@ -180,14 +180,13 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.GridTemplateColumn __BuildControl__control552() {
             Telerik.Web.UI.GridTemplateColumn __ctrl;
-            // A new template instance is built for each row by __BuildControl__control553.
-            // Controls created inside it therefore belong to that row's container, not to the
-            // page.
-            System.Web.UI.ITemplate __tmp_TemplateColumn2_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(__BuildControl__control553), null);
             
             __ctrl = new Telerik.Web.UI.GridTemplateColumn();
             
-            __ctrl.ItemTemplate = __tmp_TemplateColumn2_ItemTemplate;
+            // A new template instance is built for each row by __BuildControl__control553.
+            // Controls created inside it therefore belong to that row's container, not to the
+            // page.
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(__BuildControl__control553), null);
             
             __ctrl.DataField = "PasswordResetEnabled";
             

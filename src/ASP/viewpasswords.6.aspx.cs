@@ -2,12 +2,12 @@ namespace ASP {
 
     public partial class passwords_shared_viewpasswords_aspx : global::passwords_Shared_viewpasswords {
         
-        // Columns 0-6 of RadGrid1 (numbers 207-272). They carry UniqueNames that the grid handlers
-        // of the base class look up. Page_Init hides them, so the row controls that must show (the
-        // view link, the account and expiry labels) sit in the visible columns 342, 329 and 356.
-        // Their trace offsets lie in (54344, 70935) and are estimated.
+        // Columns 0-6 of RadGrid1. They carry UniqueNames that the grid handlers of the base class
+        // look up. Page_Init hides them, so the row controls that must show (the view link, the
+        // account and expiry labels) sit in the visible Title, LockedOutStatus and PasswordExpired
+        // columns.
         
-        // ---- column 0: ImageName (207-232) ----
+        // ---- column 0: ImageName ----
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control209() {
@@ -340,7 +340,7 @@ namespace ASP {
             return @__ctrl;
         }
         
-        // ---- column 1: PasswordValidations (233-236) ----
+        // ---- column 1: PasswordValidations ----
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControl__control235() {
@@ -384,7 +384,7 @@ namespace ASP {
             return @__ctrl;
         }
         
-        // ---- column 2: row selection (237) ----
+        // ---- column 2: row selection ----
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.GridClientSelectColumn __BuildControl__control237() {
@@ -394,7 +394,7 @@ namespace ASP {
             return @__ctrl;
         }
         
-        // ---- column 3: AccountEnabled (238-255) ----
+        // ---- column 3: AccountEnabled ----
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control240() {
@@ -601,7 +601,7 @@ namespace ASP {
             return @__ctrl;
         }
         
-        // ---- column 4: ExpiryDate2 (256-260) ----
+        // ---- column 4: ExpiryDate2 ----
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControl__control258() {
@@ -653,7 +653,7 @@ namespace ASP {
             return @__ctrl;
         }
         
-        // ---- column 5: GenericField6PasswordMasked (261-269) ----
+        // ---- column 5: GenericField6PasswordMasked ----
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control263() {
@@ -770,7 +770,7 @@ namespace ASP {
             return @__ctrl;
         }
         
-        // ---- column 6: GenericField5Custom (270-272) ----
+        // ---- column 6: GenericField5Custom ----
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control272() {

@@ -2,11 +2,12 @@ namespace ASP {
 
     public partial class passwords_shared_viewpasswords_aspx : global::passwords_Shared_viewpasswords {
         
-        // ---- Field 3: columns 313-332 ----
-        // The slots that no line names (322, 329, 336, 342, 356, 362, 369) hold the row's title link and
-        // status columns, which the handlers look up by these UniqueNames. Page_Init hides columns 0-6,
-        // 21, 23 (336) and 25, and Managed (322) is built hidden, so the title link sits in 342, and the
-        // labels of the Managed (322) and change-type (336) columns sit in 329.
+        // ---- Field 3 ----
+        // Between the Field 3 to 5 columns sit the row's title link and status columns (Managed,
+        // LockedOutStatus, ChangePasswordType, Title, PasswordExpired, NonCompliance, IsAvailable),
+        // which the handlers look up by these UniqueNames. Page_Init hides columns 0-6, 21, 23
+        // (ChangePasswordType) and 25, and Managed is built hidden, so the title link sits in Title,
+        // and the labels of the Managed and ChangePasswordType columns sit in LockedOutStatus.
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control320() {
@@ -228,12 +229,12 @@ namespace ASP {
         private global::Telerik.Web.UI.GridDateTimeColumn __BuildControl__control332() {
             global::Telerik.Web.UI.GridDateTimeColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridDateTimeColumn();
-            ((global::Telerik.Web.UI.GridBoundColumn)(@__ctrl)).DataField = "GenericField3";
+            @__ctrl.DataField = "GenericField3";
             @__ctrl.UniqueName = "GenericField3Date";
             @__ctrl.SortExpression = "GenericField3";
             @__ctrl.HeaderText = "Field 3";
             @__ctrl.DataType = typeof(global::System.DateTime);
-            ((global::Telerik.Web.UI.GridEditableColumn)(@__ctrl)).ConvertEmptyStringToNull = true;
+            @__ctrl.ConvertEmptyStringToNull = true;
             @__ctrl.ItemStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.HeaderStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.FilterControlWidth = new global::System.Web.UI.WebControls.Unit(110D, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -242,7 +243,7 @@ namespace ASP {
             return @__ctrl;
         }
         
-        // ---- Field 4: columns 333-352 ----
+        // ---- Field 4 ----
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control335() {
@@ -426,12 +427,12 @@ namespace ASP {
         private global::Telerik.Web.UI.GridDateTimeColumn __BuildControl__control352() {
             global::Telerik.Web.UI.GridDateTimeColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridDateTimeColumn();
-            ((global::Telerik.Web.UI.GridBoundColumn)(@__ctrl)).DataField = "GenericField4";
+            @__ctrl.DataField = "GenericField4";
             @__ctrl.UniqueName = "GenericField4Date";
             @__ctrl.SortExpression = "GenericField4";
             @__ctrl.HeaderText = "Field 4";
             @__ctrl.DataType = typeof(global::System.DateTime);
-            ((global::Telerik.Web.UI.GridEditableColumn)(@__ctrl)).ConvertEmptyStringToNull = true;
+            @__ctrl.ConvertEmptyStringToNull = true;
             @__ctrl.ItemStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.HeaderStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.FilterControlWidth = new global::System.Web.UI.WebControls.Unit(110D, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -440,7 +441,7 @@ namespace ASP {
             return @__ctrl;
         }
         
-        // ---- Field 5: columns 353-372 ----
+        // ---- Field 5 ----
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control355() {
@@ -627,12 +628,12 @@ namespace ASP {
         private global::Telerik.Web.UI.GridDateTimeColumn __BuildControl__control372() {
             global::Telerik.Web.UI.GridDateTimeColumn @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.GridDateTimeColumn();
-            ((global::Telerik.Web.UI.GridBoundColumn)(@__ctrl)).DataField = "GenericField5";
+            @__ctrl.DataField = "GenericField5";
             @__ctrl.UniqueName = "GenericField5Date";
             @__ctrl.SortExpression = "GenericField5";
             @__ctrl.HeaderText = "Field 5";
             @__ctrl.DataType = typeof(global::System.DateTime);
-            ((global::Telerik.Web.UI.GridEditableColumn)(@__ctrl)).ConvertEmptyStringToNull = true;
+            @__ctrl.ConvertEmptyStringToNull = true;
             @__ctrl.ItemStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.HeaderStyle.Width = new global::System.Web.UI.WebControls.Unit(140D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.FilterControlWidth = new global::System.Web.UI.WebControls.Unit(110D, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -641,7 +642,7 @@ namespace ASP {
             return @__ctrl;
         }
         
-        // ---- Field 6: text column 373-375, password children 378-380 ----
+        // ---- Field 6: the text column and the masked password button ----
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control375() {
@@ -741,7 +742,9 @@ namespace ASP {
             target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField6").ToString()), "", false) == 0), "false", "true"));
         }
         
-        // ---- Builders whose bodies exist under readable names or in the base class ----
+        // ---- Fields 1 and 6 to 10 ----
+        // The column list and the templates call these numbered builders; most of them hand over to
+        // the named builders of this class and of the base class.
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control275() {

@@ -115,7 +115,7 @@ namespace ASP {
         }
 
         /// <summary>
-        /// The page head: the content type and the title. Number 9 stays unused.
+        /// The page head: the content type and the title.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlHead __BuildControlHead1() {
@@ -250,7 +250,7 @@ namespace ASP {
         }
 
         /// <summary>
-        /// The ajax manager carries no settings, so its numbers 14 to 120 stay unused.
+        /// The ajax manager. It carries no ajax settings.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadAjaxManager __BuildControlRadAjaxManager1() {
@@ -708,8 +708,7 @@ namespace ASP {
 
         /// <summary>
         /// The ajax panel that holds the page's content: the header with the tree menu and the search
-        /// box (numbers 139 to 202 stay unused), the password grid's panel, the actions toolbar and the
-        /// recent activity section.
+        /// box, the password grid's panel, the actions toolbar and the recent activity section.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadAjaxPanel __BuildControlMainPanel() {

@@ -288,11 +288,6 @@ namespace ASP
             return @__ctrl;
         }
         
-        /// <summary>
-        /// The children are built in a different order from the one they are attached in. The
-        /// ListAdminActions div is built after the grid actions but attached second to last, and
-        /// the order of the AddParsedSubObject calls is what sets the markup order.
-        /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlActionsToolbar() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
@@ -594,7 +589,7 @@ namespace ASP
             // Container is cast to a GridItem but not read afterwards, so the binding only depends
             // on the current data item that Eval resolves. Placing this template outside a grid
             // row would make the cast throw.
-            Container = ((Telerik.Web.UI.GridItem)(((System.Web.UI.DataBoundLiteralControl)(@__ctrl)).BindingContainer));
+            Container = ((Telerik.Web.UI.GridItem)(@__ctrl.BindingContainer));
             // HtmlEncode is applied before the value is written into the cell, so markup stored in
             // an activity entry shows as text instead of being rendered into the page. ToString is
             // called directly on the result of Eval, so a null Activity value throws during data
@@ -656,7 +651,7 @@ namespace ASP
             System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Telerik.Web.UI.GridItem Container;
-            Container = ((Telerik.Web.UI.GridItem)(((System.Web.UI.DataBoundLiteralControl)(@__ctrl)).BindingContainer));
+            Container = ((Telerik.Web.UI.GridItem)(@__ctrl.BindingContainer));
             // The user identifier is HTML-encoded for the same reason as the activity text. It
             // also calls ToString on the Eval result with no null check, so a row without a UserID
             // value fails while binding.
@@ -715,7 +710,7 @@ namespace ASP
             System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Telerik.Web.UI.GridItem Container;
-            Container = ((Telerik.Web.UI.GridItem)(((System.Web.UI.DataBoundLiteralControl)(@__ctrl)).BindingContainer));
+            Container = ((Telerik.Web.UI.GridItem)(@__ctrl.BindingContainer));
             // FirstName is encoded before output like the other template cells, and a null
             // FirstName throws here in the same way, because ToString is called on the Eval result
             // directly.

@@ -19,7 +19,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(__ctrl1.BindingContainer));
 
-    __ctrl1.SetDataBoundString(0, ((System.String)(global::System.Convert.ToString(((global::System.String)(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))) == ((global::System.String)(null)))) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))), "", false) == 0), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(this.Eval("GenericField1").ToString()))))))), ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture))))));
+    __ctrl1.SetDataBoundString(0, global::System.Convert.ToString(((global::System.String)(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()) == null)) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()), "", false) == 0), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField1").ToString())))), global::System.Globalization.CultureInfo.CurrentCulture));
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -90,7 +90,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(__ctrl1.BindingContainer));
 
-    __ctrl1.SetDataBoundString(0, global::System.Convert.ToString(MaskPassword(this.Eval("GenericField1").ToString()), ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture))));
+    __ctrl1.SetDataBoundString(0, global::System.Convert.ToString(MaskPassword(this.Eval("GenericField1").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
   }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -132,15 +132,15 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(Target.BindingContainer));
 
-    Target.Attributes["hiddenValues"] = ((System.String)(global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", new object[] {
-      global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(this.Eval("PasswordID")),
+    Target.Attributes["hiddenValues"] = global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", new object[] {
+      this.Eval("PasswordID"),
       global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()),
       "",
       MaskPassword(this.Eval("GenericField1").ToString()),
       GetPasswordStrengthText2(this.Eval("GenericField1").ToString()),
       global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString()),
-      global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())}), ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture)))));
-    Target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))) == ((global::System.String)(null)))) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))), "", false) == 0), "false", "true"));
+      global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())}), global::System.Globalization.CultureInfo.CurrentCulture);
+    Target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()) == null)) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()), "", false) == 0), "false", "true"));
   }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -170,14 +170,14 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(__ctrl1.BindingContainer));
 
-    __ctrl1.SetDataBoundString(0, global::System.Convert.ToString(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))) == ((global::System.String)(null)))) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))), "", false) == 0), "none", "block")), ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture))));
-    __ctrl1.SetDataBoundString(1, global::System.Convert.ToString(Passwordstate.Crypto.XOREncryption("9119", this.Eval("GenericField1").ToString()), ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture))));
+    __ctrl1.SetDataBoundString(0, global::System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()) == null)) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
+    __ctrl1.SetDataBoundString(1, global::System.Convert.ToString(Passwordstate.Crypto.XOREncryption("9119", this.Eval("GenericField1").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
     __ctrl1.SetDataBoundString(2, global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}", new object[] {
       "GenericField1Password",
       global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()),
       global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString()),
-      global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(this.Eval("PasswordID")),
-      global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString())}), ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture))));
+      this.Eval("PasswordID"),
+      global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString())}), global::System.Globalization.CultureInfo.CurrentCulture));
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -248,13 +248,13 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(__ctrl1.BindingContainer));
 
-    __ctrl1.SetDataBoundString(0, EncodeScriptArgument(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(this.Eval("GenericField1"))));
-    __ctrl1.SetDataBoundString(1, EncodeScriptArgument(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(this.Eval("PasswordID"))));
-    __ctrl1.SetDataBoundString(2, global::System.Convert.ToString(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))) == ((global::System.String)(null)))) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))), "", false) == 0), "none", "block")), ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture))));
+    __ctrl1.SetDataBoundString(0, EncodeScriptArgument(this.Eval("GenericField1")));
+    __ctrl1.SetDataBoundString(1, EncodeScriptArgument(this.Eval("PasswordID")));
+    __ctrl1.SetDataBoundString(2, global::System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()) == null)) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
   }
 
   private static string EncodeScriptArgument(object value) {
-    string text = global::System.Convert.ToString(value, ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture)));
+    string text = global::System.Convert.ToString(value, global::System.Globalization.CultureInfo.CurrentCulture);
     string encoded = global::System.Web.HttpUtility.JavaScriptStringEncode(text).Replace("%", "\\u0025");
     return global::System.Web.HttpUtility.HtmlAttributeEncode(encoded);
   }
@@ -269,9 +269,8 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
             __ctrl.ApplyStyleSheetSkin(this.Page);
 
             __ctrl.ID = "LaunchURLImageGen1";
-            System.Web.UI.WebControls.Unit __unitconvert = new System.Web.UI.WebControls.Unit(0, System.Web.UI.WebControls.UnitType.Pixel);
 
-            __ctrl.BorderWidth = __unitconvert;
+            __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(0, System.Web.UI.WebControls.UnitType.Pixel);
 
             __ctrl.ImageUrl = "/images/black-internet-16.png";
 
@@ -293,7 +292,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(Target.BindingContainer));
 
-    Target.Attributes["title"] = ((System.String)(global::System.Convert.ToString(((global::System.String)(global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))))), ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture)))));
+    Target.Attributes["title"] = global::System.Convert.ToString(global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()), global::System.Globalization.CultureInfo.CurrentCulture);
   }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -320,9 +319,8 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
             __ctrl.ApplyStyleSheetSkin(this.Page);
 
             __ctrl.ID = "URLFillerGen1";
-            System.Web.UI.WebControls.Unit __unitconvert = new System.Web.UI.WebControls.Unit(0, System.Web.UI.WebControls.UnitType.Pixel);
 
-            __ctrl.BorderWidth = __unitconvert;
+            __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(0, System.Web.UI.WebControls.UnitType.Pixel);
 
             __ctrl.ImageUrl = "~/images/spacer.gif";
 
@@ -344,7 +342,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(Target.BindingContainer));
 
-    Target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))) == ((global::System.String)(null)))) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))), "", false) == 0), "True", "False"));
+    Target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()) == null)) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()), "", false) == 0), "True", "False"));
   }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -443,9 +441,9 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(__ctrl1.BindingContainer));
 
-    __ctrl1.SetDataBoundString(0, EncodeScriptArgument(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(this.Eval("GenericField1"))));
-    __ctrl1.SetDataBoundString(1, EncodeScriptArgument(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(this.Eval("PasswordID"))));
-    __ctrl1.SetDataBoundString(2, global::System.Convert.ToString(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.Interaction.IIf(((object)global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))) == (object)System.DBNull.Value) | (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField1").ToString()))), "", false) == 0), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(this.Eval("GenericField1"))))), ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture))));
+    __ctrl1.SetDataBoundString(0, EncodeScriptArgument(this.Eval("GenericField1")));
+    __ctrl1.SetDataBoundString(1, EncodeScriptArgument(this.Eval("PasswordID")));
+    __ctrl1.SetDataBoundString(2, global::System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(((object)global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()) == (object)System.DBNull.Value) | (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()), "", false) == 0), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField1"))), global::System.Globalization.CultureInfo.CurrentCulture));
   }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -499,15 +497,12 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
             __ctrl.DataType = typeof(System.DateTime);
 
             __ctrl.ConvertEmptyStringToNull = true;
-            System.Web.UI.WebControls.Unit __unitconvert1 = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
 
-            __ctrl.ItemStyle.Width = __unitconvert1;
-            System.Web.UI.WebControls.Unit __unitconvert2 = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.ItemStyle.Width = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
 
-            __ctrl.HeaderStyle.Width = __unitconvert2;
-            System.Web.UI.WebControls.Unit __unitconvert3 = new System.Web.UI.WebControls.Unit(110, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
 
-            __ctrl.FilterControlWidth = __unitconvert3;
+            __ctrl.FilterControlWidth = new System.Web.UI.WebControls.Unit(110, System.Web.UI.WebControls.UnitType.Pixel);
 
             __ctrl.AutoPostBackOnFilter = false;
 
@@ -541,7 +536,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(__ctrl1.BindingContainer));
 
-    __ctrl1.SetDataBoundString(0, global::System.Convert.ToString(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField2").ToString()))) == ((global::System.String)(null)))) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(System.Web.UI.DataBinder.Eval(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Container.DataItem), "GenericField2").ToString()))), "", false) == 0), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(((global::System.String)(this.Eval("GenericField2").ToString()))))), ((global::System.IFormatProvider)(global::System.Globalization.CultureInfo.CurrentCulture))));
+    __ctrl1.SetDataBoundString(0, global::System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField2").ToString()) == null)) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField2").ToString()), "", false) == 0), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField2").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -22,7 +22,7 @@ namespace ASP {
             System.Web.UI.DataBoundLiteralControl target;
             target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(((object)(Container.DataItem)), "GenericField7").ToString()), "", false) == 0, "none", "block"), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField7").ToString()), "", false) == 0, "none", "block"), System.Globalization.CultureInfo.CurrentCulture));
             target.SetDataBoundString(1, System.Convert.ToString(Passwordstate.Crypto.XOREncryption("9119", this.Eval("GenericField7").ToString()), System.Globalization.CultureInfo.CurrentCulture));
             target.SetDataBoundString(2, System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}", "GenericField7Password", System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString()), this.Eval("PasswordID"), System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString())), System.Globalization.CultureInfo.CurrentCulture));
         }
@@ -77,7 +77,7 @@ namespace ASP {
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
             target.SetDataBoundString(0, EncodeScriptUrlArgument(this.Eval("GenericField7")));
             target.SetDataBoundString(1, System.Convert.ToString(this.Eval("PasswordID"), System.Globalization.CultureInfo.CurrentCulture));
-            target.SetDataBoundString(2, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(((object)(Container.DataItem)), "GenericField7").ToString()), "", false) == 0, "none", "block"), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(2, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField7").ToString()), "", false) == 0, "none", "block"), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         private static string EncodeScriptUrlArgument(object value) {
@@ -105,7 +105,7 @@ namespace ASP {
             System.Web.UI.WebControls.Image target;
             target = ((System.Web.UI.WebControls.Image)(sender));
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
-            ((System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", System.Convert.ToString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(((object)(Container.DataItem)), "GenericField7").ToString()), System.Globalization.CultureInfo.CurrentCulture));
+            ((System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", System.Convert.ToString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField7").ToString()), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -137,7 +137,7 @@ namespace ASP {
             System.Web.UI.WebControls.Image target;
             target = ((System.Web.UI.WebControls.Image)(sender));
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.Visible = System.Convert.ToBoolean(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(((object)(Container.DataItem)), "GenericField7").ToString()), "", false) == 0, "True", "False"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Visible = System.Convert.ToBoolean(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField7").ToString()), "", false) == 0, "True", "False"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -207,7 +207,7 @@ namespace ASP {
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
             target.SetDataBoundString(0, EncodeScriptUrlArgument(this.Eval("GenericField7")));
             target.SetDataBoundString(1, System.Convert.ToString(this.Eval("PasswordID"), System.Globalization.CultureInfo.CurrentCulture));
-            target.SetDataBoundString(2, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(((object)(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(((object)(Container.DataItem)), "GenericField7").ToString())) == ((object)(System.DBNull.Value))) || (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.UI.DataBinder.Eval(((object)(Container.DataItem)), "GenericField7").ToString(), "", false) == 0), "&nbsp;", System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField7"))), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(2, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(((object)(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField7").ToString())) == ((object)(System.DBNull.Value))) || (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField7").ToString(), "", false) == 0), "&nbsp;", System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField7"))), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -237,7 +237,7 @@ namespace ASP {
         private Telerik.Web.UI.GridDateTimeColumn __BuildControl__control412() {
             Telerik.Web.UI.GridDateTimeColumn __ctrl;
             __ctrl = new Telerik.Web.UI.GridDateTimeColumn();
-            ((Telerik.Web.UI.GridBoundColumn)(__ctrl)).DataField = "GenericField7";
+            __ctrl.DataField = "GenericField7";
             __ctrl.UniqueName = "GenericField7Date";
             __ctrl.SortExpression = "GenericField7";
             __ctrl.HeaderText = "Field 7";
@@ -268,7 +268,7 @@ namespace ASP {
             System.Web.UI.DataBoundLiteralControl target;
             target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(((object)(Container.DataItem)), "GenericField8").ToString()), "", false) == 0, "&nbsp;", System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField8").ToString())), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField8").ToString()), "", false) == 0, "&nbsp;", System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField8").ToString())), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -346,7 +346,7 @@ namespace ASP {
             target = ((System.Web.UI.WebControls.LinkButton)(sender));
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
             ((System.Web.UI.IAttributeAccessor)(target)).SetAttribute("hiddenValues", System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", this.Eval("PasswordID"), System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), "", this.MaskPassword(this.Eval("GenericField8").ToString()), this.GetPasswordStrengthText2(this.Eval("GenericField8").ToString()), System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString()), System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())), System.Globalization.CultureInfo.CurrentCulture));
-            target.Visible = System.Convert.ToBoolean(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(((object)(Container.DataItem)), "GenericField8").ToString()), "", false) == 0, "false", "true"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Visible = System.Convert.ToBoolean(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField8").ToString()), "", false) == 0, "false", "true"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -368,7 +368,7 @@ namespace ASP {
             System.Web.UI.DataBoundLiteralControl target;
             target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(((object)(Container.DataItem)), "GenericField8").ToString()), "", false) == 0, "none", "block"), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField8").ToString()), "", false) == 0, "none", "block"), System.Globalization.CultureInfo.CurrentCulture));
             target.SetDataBoundString(1, System.Convert.ToString(Passwordstate.Crypto.XOREncryption("9119", this.Eval("GenericField8").ToString()), System.Globalization.CultureInfo.CurrentCulture));
             target.SetDataBoundString(2, System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}", "GenericField8Password", System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString()), this.Eval("PasswordID"), System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString())), System.Globalization.CultureInfo.CurrentCulture));
         }

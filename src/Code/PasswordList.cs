@@ -127,7 +127,7 @@ public class PasswordList
         dt.Columns.Add("MaximumAllowedPeriodDate");
         dt.Columns.Add("CheckOutStatus");
         dt.Columns.Add("PasswordStrength");
-        // Keys of the grid that no table of this page holds
+        // Data keys of the grid (DataKeyNames) that no table holds; they stay empty
         dt.Columns.Add("FavoritePasswordID");
         dt.Columns.Add("DocumentID");
         dt.Columns.Add("LinkID");

@@ -178,7 +178,7 @@ sealed class Session(TcpClient client, string pgConn)
         byte done = rpc ? (byte)0xFF : (byte)0xFD;
         List<Statement> sts;
         try { sts = Translate.Batch(sql); }
-        catch (Exception e) { sts = new(); w.Error("Incorrect syntax: " + e.Message, 102); w.Done(rpc ? (byte)0xFE : (byte)0xFD, 0x02, null); return; }
+        catch (Exception e) { w.Error("Incorrect syntax: " + e.Message, 102); w.Done(rpc ? (byte)0xFE : (byte)0xFD, 0x02, null); return; }
         foreach (var st in sts)
         {
             if (st.Sql == null) { w.Done(done, 0x01, null); continue; }

@@ -1,6 +1,5 @@
-// Stands in for the vendor's web control library (the assembly that src/ references as
-// Telerik.Web.UI): the plain controls the page uses (combo box, text box, date picker, script
-// manager, ajax panel, tooltip and the rest), written from their callers in src/ on top of
+// Stands in for Telerik.Web.UI (Telerik's web control library): the plain controls the page uses
+// (combo box, text box, date picker, script manager, ajax panel, tooltip and the rest), on top of
 // System.Web's own controls. No skins, no client scripts.
 using System;
 using System.Collections.Generic;

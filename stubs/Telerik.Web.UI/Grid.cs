@@ -1,8 +1,8 @@
-// Stands in for the vendor's web control library (the assembly that src/ references as
-// Telerik.Web.UI): the grid (RadGrid and its MasterTableView), written from its callers in src/ on
-// top of System.Web's controls. It binds a DataTable, DataView or DataSet (or asks for one through
-// NeedDataSource), filters, sorts and pages the rows, builds one item per row with one cell per
-// column, raises the item events and renders a table.
+// Stands in for Telerik.Web.UI (Telerik's web control library): the grid (RadGrid and its
+// MasterTableView), with only what src/ uses, on top of System.Web's controls. It binds a
+// DataTable, DataView or DataSet (or asks for one through NeedDataSource), filters, sorts and pages
+// the rows, builds one item per row with one cell per column, raises the item events and renders a
+// table.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,6 +1,6 @@
-// Stands in for the vendor's web control library (the assembly that src/ references as
-// Telerik.Web.UI): the grid's columns and the column collection, written from their callers in
-// src/. Each column fills its cell of a header, filtering or data item; the grid (Grid.cs) decides when.
+// Stands in for Telerik.Web.UI (Telerik's web control library): the grid's columns and the column
+// collection, with only what src/ uses. Each column fills its cell of a header, filtering or data
+// item; the grid (Grid.cs) decides when.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

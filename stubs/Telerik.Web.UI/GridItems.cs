@@ -1,7 +1,6 @@
-// Stands in for the vendor's web control library (the assembly that src/ references as
-// Telerik.Web.UI): the grid's items (table rows), written from their callers in src/. An item is the
-// naming and binding container of the controls in its cells and carries the row it shows, so Eval
-// and DataBinder.Eval(Container.DataItem, ...) bind.
+// Stands in for Telerik.Web.UI (Telerik's web control library): the grid's items (table rows),
+// with only what src/ uses. An item is the naming and binding container of the controls in its
+// cells and carries the row it shows, so Eval and DataBinder.Eval(Container.DataItem, ...) bind.
 using System;
 using System.Collections.Generic;
 using System.Web.UI;
@@ -32,7 +31,7 @@ namespace Telerik.Web.UI
         internal TableCell CellOf(string uniqueName) => Cells[OwnerTableView.Columns.IndexOf(uniqueName)];
 
         /// <summary>Hides the cells of hidden columns; a spanning cell spans the visible ones.</summary>
-        protected override void RenderContents(System.Web.UI.HtmlTextWriter writer)
+        protected override void RenderContents(HtmlTextWriter writer)
         {
             GridColumnCollection columns = OwnerTableView.Columns;
             if (spanning)
