@@ -206,9 +206,7 @@ namespace ASP {
             
             // 50 px sets only the header width. The cell width follows the header because the item
             // style sets no width of its own.
-            System.Web.UI.WebControls.Unit __extValue1 = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
-            
-            __ctrl.HeaderStyle.Width = __extValue1;
+            __ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
             
             // This column is fixed in place even though the grid allows column reordering
             // elsewhere.
@@ -244,19 +242,13 @@ namespace ASP {
             
             __ctrl.DataType = typeof(System.DateTime);
             
-            System.Web.UI.WebControls.Unit __extValue1 = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.ItemStyle.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
             
-            __ctrl.ItemStyle.Width = __extValue1;
-            
-            System.Web.UI.WebControls.Unit __extValue2 = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
-            
-            __ctrl.HeaderStyle.Width = __extValue2;
+            __ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
             
             // The filter box is 110 px wide, narrower than the 140 px column, so it fits inside
             // the cell.
-            System.Web.UI.WebControls.Unit __extValue3 = new System.Web.UI.WebControls.Unit(110D, System.Web.UI.WebControls.UnitType.Pixel);
-            
-            __ctrl.FilterControlWidth = __extValue3;
+            __ctrl.FilterControlWidth = new System.Web.UI.WebControls.Unit(110D, System.Web.UI.WebControls.UnitType.Pixel);
             
             __ctrl.Reorderable = false;
             

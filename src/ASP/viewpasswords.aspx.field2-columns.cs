@@ -28,9 +28,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
     private System.Web.UI.LiteralControl __BuildControl__control298() {
         System.Web.UI.LiteralControl ctrl = new System.Web.UI.LiteralControl("\r\n                                            ");
         ctrl.TemplateControl = this;
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 77428, 46, true });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -38,9 +36,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
     private System.Web.UI.DataBoundLiteralControl __BuildControl__control300() {
         System.Web.UI.DataBoundLiteralControl ctrl = new System.Web.UI.DataBoundLiteralControl(1, 1);
         ctrl.DataBinding += new System.EventHandler(this.__DataBind__control300);
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 78269, 51, false });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -67,9 +63,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
         System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(ctrl));
         __parser.AddParsedSubObject(__ctrl2);
         ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control299);
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 77474, 863, false });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -91,9 +85,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
         ctrl.SetStaticString(2, "\' clipValue=\"\" commandargument=\"");
         ctrl.SetStaticString(3, "\" title=\"Copy password to clipboard\"></div>\r\n                                            </div>\r\n                                        ");
         ctrl.DataBinding += new System.EventHandler(this.__DataBind__control301);
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 78337, 650, false });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -144,9 +136,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
         ctrl.SetStaticString(2, "\');\" onmouseover=\"status=\'\'; return true;\" style=\"display: ");
         ctrl.SetStaticString(3, ";\">\r\n                                                ");
         ctrl.DataBinding += new System.EventHandler(this.__DataBind__control304);
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 79632, 316, false });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -175,9 +165,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
         ctrl.ImageUrl = "/images/black-internet-16.png";
         ctrl.Attributes["Style"] = "vertical-align: text-top;";
         ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control305);
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 80001, 257, false });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -193,9 +181,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
     private System.Web.UI.LiteralControl __BuildControl__control306() {
         System.Web.UI.LiteralControl ctrl = new System.Web.UI.LiteralControl("\r\n                                         </a>\r\n                                        ");
         ctrl.TemplateControl = this;
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 80258, 89, true });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -209,9 +195,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
         ctrl.ImageUrl = "~/images/spacer.gif";
         ctrl.Attributes["title"] = "";
         ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control307);
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 80347, 248, false });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -227,9 +211,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
     private System.Web.UI.LiteralControl __BuildControl__control308() {
         System.Web.UI.LiteralControl ctrl = new System.Web.UI.LiteralControl("\r\n                                        ");
         ctrl.TemplateControl = this;
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 80595, 42, true });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -278,9 +260,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
         ctrl.SetStaticString(2, "\');\" class=\"GridHyperlink\" onmouseover=\"status=\'\'; return true;\">\r\n                                                ");
         ctrl.SetStaticString(3, "</a>\r\n                                        ");
         ctrl.DataBinding += new System.EventHandler(this.__DataBind__control311);
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 81109, 498, false });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -340,9 +320,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
         ctrl.SetStaticString(0, "\r\n                                            ");
         ctrl.SetStaticString(1, "\r\n                                        ");
         ctrl.DataBinding += new System.EventHandler(this.__DataBind__control315);
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 82529, 219, false });
-        #pragma warning restore 1591
         return ctrl;
     }
     
@@ -380,9 +358,7 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
     private System.Web.UI.LiteralControl __BuildControl__control318() {
         System.Web.UI.LiteralControl ctrl = new System.Web.UI.LiteralControl("\r\n                                            ");
         ctrl.TemplateControl = this;
-        #pragma warning disable 1591
         this.__PageInspector_SetTraceData(new object[] { ctrl, null, 83195, 46, true });
-        #pragma warning restore 1591
         return ctrl;
     }
     #endregion

@@ -108,32 +108,6 @@ namespace ASP {
             return @__ctrl;
         }
 
-        public void __DataBind__control324(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.DataBoundLiteralControl target;
-            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField3")));
-            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
-            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-
-        public void __DataBinding__control325(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.WebControls.Image target;
-            target = ((global::System.Web.UI.WebControls.Image)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", global::System.Convert.ToString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-
-        public void __DataBinding__control327(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.WebControls.Image target;
-            target = ((global::System.Web.UI.WebControls.Image)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()), "", false) == 0), "True", "False"));
-        }
-
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control343(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
@@ -170,16 +144,6 @@ namespace ASP {
             return @__ctrl;
         }
 
-        public void __DataBind__control331(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.DataBoundLiteralControl target;
-            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField3")));
-            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
-            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf(((object)global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString()) == (object)global::System.DBNull.Value | (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField3").ToString(), "", false) == 0)), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField3"))), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control330(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
@@ -288,33 +252,6 @@ namespace ASP {
             return @__ctrl;
         }
 
-        public void __DataBind__control340(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.DataBoundLiteralControl target;
-            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, global::System.Convert.ToString(this.MaskPassword(this.Eval("GenericField4").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-
-        public void __DataBinding__control339(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.WebControls.LinkButton target;
-            target = ((global::System.Web.UI.WebControls.LinkButton)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("hiddenValues", global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), "", this.MaskPassword(this.Eval("GenericField4").ToString()), this.GetPasswordStrengthText2(this.Eval("GenericField4").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
-            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "false", "true"));
-        }
-
-        public void __DataBind__control341(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.DataBoundLiteralControl target;
-            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
-            target.SetDataBoundString(1, global::System.Convert.ToString(global::Passwordstate.Crypto.XOREncryption("9119", this.Eval("GenericField4").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
-            target.SetDataBoundString(2, global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}", "GenericField4Password", global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString()), this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control337(global::System.Web.UI.Control @__ctrl) {
         }
@@ -330,32 +267,6 @@ namespace ASP {
             @__ctrl.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
-        }
-
-        public void __DataBind__control344(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.DataBoundLiteralControl target;
-            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField4")));
-            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
-            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-
-        public void __DataBinding__control345(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.WebControls.Image target;
-            target = ((global::System.Web.UI.WebControls.Image)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", global::System.Convert.ToString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-
-        public void __DataBinding__control347(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.WebControls.Image target;
-            target = ((global::System.Web.UI.WebControls.Image)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField4").ToString()), "", false) == 0), "True", "False"));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -486,33 +397,6 @@ namespace ASP {
             return @__ctrl;
         }
 
-        public void __DataBind__control360(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.DataBoundLiteralControl target;
-            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, global::System.Convert.ToString(this.MaskPassword(this.Eval("GenericField5").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-
-        public void __DataBinding__control359(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.WebControls.LinkButton target;
-            target = ((global::System.Web.UI.WebControls.LinkButton)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("hiddenValues", global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}¿{5}¿{6}", this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), "", this.MaskPassword(this.Eval("GenericField5").ToString()), this.GetPasswordStrengthText2(this.Eval("GenericField5").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
-            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "false", "true"));
-        }
-
-        public void __DataBind__control361(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.DataBoundLiteralControl target;
-            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
-            target.SetDataBoundString(1, global::System.Convert.ToString(global::Passwordstate.Crypto.XOREncryption("9119", this.Eval("GenericField5").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
-            target.SetDataBoundString(2, global::System.Convert.ToString(string.Format("{0}¿{1}¿{2}¿{3}¿{4}", "GenericField5Password", global::System.Web.HttpUtility.HtmlEncode(this.Eval("Title").ToString()), global::System.Web.HttpUtility.HtmlEncode(this.Eval("Description").ToString()), this.Eval("PasswordID"), global::System.Web.HttpUtility.HtmlEncode(this.Eval("UserName").ToString())), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control357(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
@@ -543,32 +427,6 @@ namespace ASP {
             return @__ctrl;
         }
 
-        public void __DataBind__control364(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.DataBoundLiteralControl target;
-            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField5")));
-            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
-            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-
-        public void __DataBinding__control365(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.WebControls.Image target;
-            target = ((global::System.Web.UI.WebControls.Image)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            ((global::System.Web.UI.IAttributeAccessor)(target)).SetAttribute("title", global::System.Convert.ToString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-
-        public void __DataBinding__control367(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.WebControls.Image target;
-            target = ((global::System.Web.UI.WebControls.Image)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.Visible = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.Interaction.IIf((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()), "", false) == 0), "True", "False"));
-        }
-
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control363(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
@@ -590,16 +448,6 @@ namespace ASP {
             return @__ctrl;
         }
 
-        public void __DataBind__control371(object sender, global::System.EventArgs e) {
-            global::Telerik.Web.UI.GridItem Container;
-            global::System.Web.UI.DataBoundLiteralControl target;
-            target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((global::Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField5")));
-            target.SetDataBoundString(1, EncodeForScriptHref(this.Eval("PasswordID")));
-            target.SetDataBoundString(2, global::System.Convert.ToString(global::Microsoft.VisualBasic.Interaction.IIf(((object)global::System.Web.HttpUtility.HtmlEncode(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString()) == (object)global::System.DBNull.Value | (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField5").ToString(), "", false) == 0)), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField5"))), global::System.Globalization.CultureInfo.CurrentCulture));
-        }
-        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control370(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));

@@ -490,15 +490,6 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl __BuildControl__control248() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                            ");
-            @__ctrl.TemplateControl = this;
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58733, 46, true });
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControl__control249() {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();

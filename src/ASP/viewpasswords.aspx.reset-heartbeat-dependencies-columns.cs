@@ -7,8 +7,6 @@ namespace ASP
 {
     public partial class passwords_shared_viewpasswords_aspx : global::passwords_Shared_viewpasswords
     {
-        //===============
-        //Building Controls
         private System.Web.UI.WebControls.ImageButton __BuildControl__control532()
         {
             System.Web.UI.WebControls.ImageButton __ctrl;
