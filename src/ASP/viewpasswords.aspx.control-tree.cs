@@ -15,14 +15,13 @@ namespace ASP {
             // the audit link. Each LiteralControl between them carries the whitespace or markup
             // that separates them.
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
             // The field is assigned before any child is built, so code that runs during child
             // construction can already reach outerPageContainer.
-            this.outerPageContainer = @__ctrl1;
-            @__ctrl1.ID = "outerPageContainer";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("class", "outerPageContainer");
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "width: 100%; height: 100%;");
+            this.outerPageContainer = @__ctrl;
+            @__ctrl.ID = "outerPageContainer";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "outerPageContainer");
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100%; height: 100%;");
             global::System.Web.UI.LiteralControl @__ctrl2;
             global::Telerik.Web.UI.RadAjaxPanel @__ctrl3;
             global::System.Web.UI.LiteralControl @__ctrl4;
@@ -142,7 +141,7 @@ namespace ASP {
             // AddParsedSubObject appends children in call order, so reordering these calls changes
             // both the rendered HTML order and the control index that ViewState uses to match
             // saved state to controls.
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             @__ctrl3 = this.__BuildControlMainPanel();
             @__parser.AddParsedSubObject(@__ctrl3);
@@ -383,13 +382,12 @@ namespace ASP {
             // length in the markup. The last entry is false because this is a server control rather
             // than a literal.
             object[] @__trace = new object[5];
-            @__trace[0] = @__ctrl1;
+            @__trace[0] = @__ctrl;
             @__trace[1] = null;
             @__trace[2] = 39935;
             @__trace[3] = 135278;
             @__trace[4] = false;
             this.__PageInspector_SetTraceData(@__trace);
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
         
@@ -399,17 +397,15 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control759() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n    ");
             object[] @__trace = new object[5];
-            @__trace[0] = @__ctrl1;
+            @__trace[0] = @__ctrl;
             @__trace[1] = null;
             @__trace[2] = 175213;
             @__trace[3] = 6;
             // Literal controls are traced with true, which marks them as markup text.
             @__trace[4] = true;
             this.__PageInspector_SetTraceData(@__trace);
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -421,11 +417,10 @@ namespace ASP {
             // Builds the single server form. The script manager is added first because the Telerik
             // filter, ajax manager and panels built after it rely on it already being on the page.
             global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
-            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlForm();
-            this.form1 = @__ctrl1;
-            @__ctrl1.ID = "form1";
-            @__ctrl1.Name = "form1";
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            @__ctrl.Name = "form1";
             global::System.Web.UI.LiteralControl @__ctrl2;
             global::Telerik.Web.UI.RadScriptManager @__ctrl4;
             global::System.Web.UI.LiteralControl @__ctrl5;
@@ -436,7 +431,7 @@ namespace ASP {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl10;
             global::System.Web.UI.LiteralControl @__ctrl11;
             @__ctrl2 = this.__BuildControl__control11();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             @__ctrl4 = this.__BuildControlRadScriptManager1();
             @__parser.AddParsedSubObject(@__ctrl4);
@@ -457,13 +452,12 @@ namespace ASP {
             @__ctrl11 = this.__BuildControl__control759();
             @__parser.AddParsedSubObject(@__ctrl11);
             object[] @__trace = new object[5];
-            @__trace[0] = @__ctrl1;
+            @__trace[0] = @__ctrl;
             @__trace[1] = null;
             @__trace[2] = 29816;
             @__trace[3] = 145410;
             @__trace[4] = false;
             this.__PageInspector_SetTraceData(@__trace);
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -473,18 +467,16 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control760() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
             // This closing markup is the last child of the page. Anything added to the page after
             // it would render after </html>.
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
             object[] @__trace = new object[5];
-            @__trace[0] = @__ctrl1;
+            @__trace[0] = @__ctrl;
             @__trace[1] = null;
             @__trace[2] = 175226;
             @__trace[3] = 20;
             @__trace[4] = true;
             this.__PageInspector_SetTraceData(@__trace);
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 

@@ -6,111 +6,97 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control2() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         213,
                         68,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control3() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         313,
                         6,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlMeta __BuildControl__control4() {
             global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
-            global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlMeta();
-            @__ctrl1.HttpEquiv = "Content-Type";
-            @__ctrl1.Content = "text/html; charset=utf-8";
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlMeta();
+            @__ctrl.HttpEquiv = "Content-Type";
+            @__ctrl.Content = "text/html; charset=utf-8";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         319,
                         69,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control5() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         388,
                         6,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control7() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("View Passwords");
+            @__ctrl = new global::System.Web.UI.LiteralControl("View Passwords");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         401,
                         14,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control6() {
             global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
-            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlTitle();
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control7();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         394,
                         29,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control8() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         423,
                         2,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -120,17 +106,16 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlHead __BuildControlHead1() {
             global::System.Web.UI.HtmlControls.HtmlHead @__ctrl;
-            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlHead("head");
-            this.Head1 = @__ctrl1;
-            @__ctrl1.ID = "Head1";
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
+            this.Head1 = @__ctrl;
+            @__ctrl.ID = "Head1";
             global::System.Web.UI.LiteralControl @__ctrl2;
             global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl3;
             global::System.Web.UI.LiteralControl @__ctrl4;
             global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl5;
             global::System.Web.UI.LiteralControl @__ctrl6;
             @__ctrl2 = this.__BuildControl__control3();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             @__ctrl3 = this.__BuildControl__control4();
             @__parser.AddParsedSubObject(@__ctrl3);
@@ -141,111 +126,98 @@ namespace ASP {
             @__ctrl6 = this.__BuildControl__control8();
             @__parser.AddParsedSubObject(@__ctrl6);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         281,
                         29521,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control10() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         29802,
                         14,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control11() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n        ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         29848,
                         10,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadScriptManager __BuildControlRadScriptManager1() {
             global::Telerik.Web.UI.RadScriptManager @__ctrl;
-            global::Telerik.Web.UI.RadScriptManager @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadScriptManager();
-            this.RadScriptManager1 = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "RadScriptManager1";
+            @__ctrl = new global::Telerik.Web.UI.RadScriptManager();
+            this.RadScriptManager1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadScriptManager1";
             // Page methods let the browser call the page's static web methods (SaveTextBoxText and
             // CompletePasswordListAutoComplete).
-            @__ctrl1.EnablePageMethods = true;
+            @__ctrl.EnablePageMethods = true;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         29858,
                         91,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control12() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n        ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         29949,
                         10,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadFilter __BuildControlRadFilter1() {
             global::Telerik.Web.UI.RadFilter @__ctrl;
-            global::Telerik.Web.UI.RadFilter @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadFilter();
-            this.RadFilter1 = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "RadFilter1";
+            @__ctrl = new global::Telerik.Web.UI.RadFilter();
+            this.RadFilter1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadFilter1";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         29959,
                         52,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control13() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n        ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         30011,
                         10,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -255,162 +227,142 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadAjaxManager __BuildControlRadAjaxManager1() {
             global::Telerik.Web.UI.RadAjaxManager @__ctrl;
-            global::Telerik.Web.UI.RadAjaxManager @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadAjaxManager();
-            this.RadAjaxManager1 = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "RadAjaxManager1";
+            @__ctrl = new global::Telerik.Web.UI.RadAjaxManager();
+            this.RadAjaxManager1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadAjaxManager1";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         30021,
                         9904,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control121() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n        ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         39925,
                         10,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control122() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n            ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n            ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40041,
                         14,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control123() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                <div class=\"title\">");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                <div class=\"title\">");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40107,
                         37,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Image __BuildControlPasswordsHeaderImage() {
             global::System.Web.UI.WebControls.Image @__ctrl;
-            global::System.Web.UI.WebControls.Image @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.Image();
-            this.PasswordsHeaderImage = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "PasswordsHeaderImage";
-            @__ctrl1.ImageAlign = global::System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.PasswordsHeaderImage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordsHeaderImage";
+            @__ctrl.ImageAlign = global::System.Web.UI.WebControls.ImageAlign.AbsMiddle;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40144,
                         77,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control124() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("&nbsp;&nbsp;Passwords");
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;&nbsp;Passwords");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40221,
                         21,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControllblCurrentPage() {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.WebControls.Label @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
-            this.lblCurrentPage = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "lblCurrentPage";
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblCurrentPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblCurrentPage";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40242,
                         58,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control125() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("</div>\r\n                <div class=\"description\">");
+            @__ctrl = new global::System.Web.UI.LiteralControl("</div>\r\n                <div class=\"description\">");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40300,
                         49,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Literal __BuildControlPasswordsText() {
             global::System.Web.UI.WebControls.Literal @__ctrl;
-            global::System.Web.UI.WebControls.Literal @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.Literal();
-            this.PasswordsText = @__ctrl1;
-            @__ctrl1.ID = "PasswordsText";
+            @__ctrl = new global::System.Web.UI.WebControls.Literal();
+            this.PasswordsText = @__ctrl;
+            @__ctrl.ID = "PasswordsText";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40349,
                         61,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control126() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("</div>\r\n                <div class=\"treemenu\">\r\n                    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("</div>\r\n                <div class=\"treemenu\">\r\n                    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40410,
                         68,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -453,173 +405,153 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TreeView __BuildControltrvMenu() {
             global::System.Web.UI.WebControls.TreeView @__ctrl;
-            global::System.Web.UI.WebControls.TreeView @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.TreeView();
-            this.trvMenu = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "trvMenu";
-            @__ctrl1.ShowLines = false;
-            this.__BuildControl__control127(@__ctrl1.Nodes);
+            @__ctrl = new global::System.Web.UI.WebControls.TreeView();
+            this.trvMenu = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "trvMenu";
+            @__ctrl.ShowLines = false;
+            this.__BuildControl__control127(@__ctrl.Nodes);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40478,
                         407,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control131() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                </div>\r\n                <div class=\"search\">\r\n                    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                </div>\r\n                <div class=\"search\">\r\n                    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40885,
                         84,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControltxtPasswordList() {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
-            global::System.Web.UI.WebControls.TextBox @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.TextBox();
-            this.txtPasswordList = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "txtPasswordList";
-            @__ctrl1.Width = new global::System.Web.UI.WebControls.Unit(250, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txtPasswordList = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtPasswordList";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(250, global::System.Web.UI.WebControls.UnitType.Pixel);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40969,
                         77,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control132() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         41046,
                         22,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Button __BuildControlbtnSearch() {
             global::System.Web.UI.WebControls.Button @__ctrl;
-            global::System.Web.UI.WebControls.Button @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.Button();
-            this.btnSearch = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "btnSearch";
-            @__ctrl1.Text = "Search";
-            @__ctrl1.Click += new global::System.EventHandler(this.btnSearch_Click);
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnSearch = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnSearch";
+            @__ctrl.Text = "Search";
+            @__ctrl.Click += new global::System.EventHandler(this.btnSearch_Click);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         41068,
                         84,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control133() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         41152,
                         22,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Button __BuildControlbtnClearSearchResults() {
             global::System.Web.UI.WebControls.Button @__ctrl;
-            global::System.Web.UI.WebControls.Button @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.Button();
-            this.btnClearSearchResults = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "btnClearSearchResults";
-            @__ctrl1.Text = "Clear";
-            @__ctrl1.CausesValidation = false;
-            @__ctrl1.Click += new global::System.EventHandler(this.btnClearSearchResults_Click);
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnClearSearchResults = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnClearSearchResults";
+            @__ctrl.Text = "Clear";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new global::System.EventHandler(this.btnClearSearchResults_Click);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         41174,
                         132,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control134() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         41306,
                         22,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControllblPasswordListResults() {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.WebControls.Label @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
-            this.lblPasswordListResults = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "lblPasswordListResults";
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblPasswordListResults = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblPasswordListResults";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         41328,
                         66,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control135() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         41394,
                         22,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -656,53 +588,47 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButtonList __BuildControlrbtnListView() {
             global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
-            global::System.Web.UI.WebControls.RadioButtonList @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.RadioButtonList();
-            this.rbtnListView = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "rbtnListView";
-            @__ctrl1.AutoPostBack = true;
-            @__ctrl1.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
-            @__ctrl1.RepeatLayout = global::System.Web.UI.WebControls.RepeatLayout.Flow;
-            this.__BuildControl__control136(@__ctrl1.Items);
-            @__ctrl1.SelectedIndexChanged += new global::System.EventHandler(this.rbtnListView_SelectedIndexChanged);
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.rbtnListView = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "rbtnListView";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            @__ctrl.RepeatLayout = global::System.Web.UI.WebControls.RepeatLayout.Flow;
+            this.__BuildControl__control136(@__ctrl.Items);
+            @__ctrl.SelectedIndexChanged += new global::System.EventHandler(this.rbtnListView_SelectedIndexChanged);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         41416,
                         386,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control203() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                </div>\r\n                        ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                </div>\r\n                        ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         54211,
                         50,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control204() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                        ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                        ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         54318,
                         26,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -713,11 +639,10 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadAjaxPanel __BuildControlMainPanel() {
             global::Telerik.Web.UI.RadAjaxPanel @__ctrl;
-            global::Telerik.Web.UI.RadAjaxPanel @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadAjaxPanel();
-            this.MainPanel = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "MainPanel";
+            @__ctrl = new global::Telerik.Web.UI.RadAjaxPanel();
+            this.MainPanel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MainPanel";
             global::System.Web.UI.LiteralControl @__ctrl2;
             global::System.Web.UI.WebControls.Image @__ctrl3;
             global::System.Web.UI.LiteralControl @__ctrl4;
@@ -744,7 +669,7 @@ namespace ASP {
             global::Telerik.Web.UI.RadAjaxPanel @__ctrl25;
             global::System.Web.UI.LiteralControl @__ctrl26;
             @__ctrl2 = this.__BuildControl__control123();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             @__ctrl3 = this.__BuildControlPasswordsHeaderImage();
             @__parser.AddParsedSubObject(@__ctrl3);
@@ -795,12 +720,11 @@ namespace ASP {
             @__ctrl26 = this.__BuildControl__control680();
             @__parser.AddParsedSubObject(@__ctrl26);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         40055,
                         120042,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
     }

@@ -6,294 +6,260 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control582() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                            ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146000,
                         30,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control583() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("Documents");
+            @__ctrl = new global::System.Web.UI.LiteralControl("Documents");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146125,
                         9,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControlDocumentsButton() {
             global::System.Web.UI.WebControls.LinkButton @__ctrl;
-            global::System.Web.UI.WebControls.LinkButton @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.LinkButton();
-            this.DocumentsButton = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "DocumentsButton";
-            @__ctrl1.CssClass = "stLink";
-            @__ctrl1.CausesValidation = false;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.DocumentsButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DocumentsButton";
+            @__ctrl.CssClass = "stLink";
+            @__ctrl.CausesValidation = false;
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control583();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146030,
                         121,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control584() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                            ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                            ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146151,
                         43,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control585() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("Permalink");
+            @__ctrl = new global::System.Web.UI.LiteralControl("Permalink");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146289,
                         9,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControlPermalinkButton() {
             global::System.Web.UI.WebControls.LinkButton @__ctrl;
-            global::System.Web.UI.WebControls.LinkButton @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.LinkButton();
-            this.PermalinkButton = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "PermalinkButton";
-            @__ctrl1.CssClass = "stLink";
-            @__ctrl1.CausesValidation = false;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.PermalinkButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PermalinkButton";
+            @__ctrl.CssClass = "stLink";
+            @__ctrl.CausesValidation = false;
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control585();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146194,
                         121,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control586() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                            ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                            ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146315,
                         43,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control587() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                                ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146420,
                         34,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control589() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("Print");
+            @__ctrl = new global::System.Web.UI.LiteralControl("Print");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146544,
                         5,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.HyperLink __BuildControl__control588() {
             global::System.Web.UI.WebControls.HyperLink @__ctrl;
-            global::System.Web.UI.WebControls.HyperLink @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.HyperLink();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.CssClass = "stLink";
-            @__ctrl1.NavigateUrl = "javascript: window.print();";
+            @__ctrl = new global::System.Web.UI.WebControls.HyperLink();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.CssClass = "stLink";
+            @__ctrl.NavigateUrl = "javascript: window.print();";
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control589();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146454,
                         111,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control590() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                                ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                                ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146565,
                         47,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control592() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("Grid View");
+            @__ctrl = new global::System.Web.UI.LiteralControl("Grid View");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146718,
                         9,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.HyperLink __BuildControl__control591() {
             global::System.Web.UI.WebControls.HyperLink @__ctrl;
-            global::System.Web.UI.WebControls.HyperLink @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.HyperLink();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.CssClass = "stLink";
-            @__ctrl1.NavigateUrl = "javascript: location.search = '?View=Grid';";
+            @__ctrl = new global::System.Web.UI.WebControls.HyperLink();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.CssClass = "stLink";
+            @__ctrl.NavigateUrl = "javascript: location.search = '?View=Grid';";
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control592();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146612,
                         131,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control593() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                                ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                                ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146743,
                         47,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control595() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("List View");
+            @__ctrl = new global::System.Web.UI.LiteralControl("List View");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146896,
                         9,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.HyperLink __BuildControl__control594() {
             global::System.Web.UI.WebControls.HyperLink @__ctrl;
-            global::System.Web.UI.WebControls.HyperLink @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.HyperLink();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.CssClass = "stLink";
-            @__ctrl1.NavigateUrl = "javascript: location.search = '?View=List';";
+            @__ctrl = new global::System.Web.UI.WebControls.HyperLink();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.CssClass = "stLink";
+            @__ctrl.NavigateUrl = "javascript: location.search = '?View=List';";
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control595();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146790,
                         131,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control596() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                            ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                            ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146921,
                         43,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -304,11 +270,10 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlGridActions() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.GridActions = @__ctrl1;
-            @__ctrl1.ID = "GridActions";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "display: inline;");
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.GridActions = @__ctrl;
+            @__ctrl.ID = "GridActions";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: inline;");
             global::System.Web.UI.LiteralControl @__ctrl2;
             global::System.Web.UI.WebControls.HyperLink @__ctrl3;
             global::System.Web.UI.LiteralControl @__ctrl4;
@@ -317,7 +282,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.HyperLink @__ctrl7;
             global::System.Web.UI.LiteralControl @__ctrl8;
             @__ctrl2 = this.__BuildControl__control587();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             @__ctrl3 = this.__BuildControl__control588();
             @__parser.AddParsedSubObject(@__ctrl3);
@@ -332,346 +297,309 @@ namespace ASP {
             @__ctrl8 = this.__BuildControl__control596();
             @__parser.AddParsedSubObject(@__ctrl8);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         146358,
                         612,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control598() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                            ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         148077,
                         30,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control599() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                                  ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                  ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         148174,
                         36,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control601() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Select an Action";
-            @__ctrl1.Value = "SelectAction";
-            @__ctrl1.ImageUrl = "/images/black-settings-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Select an Action";
+            @__ctrl.Value = "SelectAction";
+            @__ctrl.ImageUrl = "/images/black-settings-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         148792,
                         113,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control602() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Add Password";
-            @__ctrl1.Value = "AddPassword";
-            @__ctrl1.ImageUrl = "/images/black-add-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Add Password";
+            @__ctrl.Value = "AddPassword";
+            @__ctrl.ImageUrl = "/images/black-add-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         148947,
                         103,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control603() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Import Passwords";
-            @__ctrl1.Value = "ImportPasswords";
-            @__ctrl1.ImageUrl = "/images/black-import-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Import Passwords";
+            @__ctrl.Value = "ImportPasswords";
+            @__ctrl.ImageUrl = "/images/black-import-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         149092,
                         114,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control604() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Edit Selected Passwords";
-            @__ctrl1.Value = "EditSelected";
-            @__ctrl1.ImageUrl = "/images/black-edit-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Edit Selected Passwords";
+            @__ctrl.Value = "EditSelected";
+            @__ctrl.ImageUrl = "/images/black-edit-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         149248,
                         116,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control605() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Move Selected Passwords";
-            @__ctrl1.Value = "MoveSelected";
-            @__ctrl1.ImageUrl = "/images/black-move-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Move Selected Passwords";
+            @__ctrl.Value = "MoveSelected";
+            @__ctrl.ImageUrl = "/images/black-move-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         149406,
                         116,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control606() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Copy Selected Passwords";
-            @__ctrl1.Value = "CopySelected";
-            @__ctrl1.ImageUrl = "/images/black-copy-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Copy Selected Passwords";
+            @__ctrl.Value = "CopySelected";
+            @__ctrl.ImageUrl = "/images/black-copy-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         149564,
                         116,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control607() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Delete Selected Passwords";
-            @__ctrl1.Value = "DeleteSelected";
-            @__ctrl1.ImageUrl = "/images/black-delete-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Delete Selected Passwords";
+            @__ctrl.Value = "DeleteSelected";
+            @__ctrl.ImageUrl = "/images/black-delete-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         149722,
                         122,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control608() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Edit List Properties";
-            @__ctrl1.Value = "EditListProperties";
-            @__ctrl1.ImageUrl = "/images/black-settings-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Edit List Properties";
+            @__ctrl.Value = "EditListProperties";
+            @__ctrl.ImageUrl = "/images/black-settings-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         149886,
                         123,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control609() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Edit List Permissions";
-            @__ctrl1.Value = "EditListPermissions";
-            @__ctrl1.ImageUrl = "/images/black-permissions-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Edit List Permissions";
+            @__ctrl.Value = "EditListPermissions";
+            @__ctrl.ImageUrl = "/images/black-permissions-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         150051,
                         128,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control610() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Clone List";
-            @__ctrl1.Value = "CloneList";
-            @__ctrl1.ImageUrl = "/images/black-copy-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Clone List";
+            @__ctrl.Value = "CloneList";
+            @__ctrl.ImageUrl = "/images/black-copy-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         150221,
                         100,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control611() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Delete List";
-            @__ctrl1.Value = "DeleteList";
-            @__ctrl1.ImageUrl = "/images/black-delete-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Delete List";
+            @__ctrl.Value = "DeleteList";
+            @__ctrl.ImageUrl = "/images/black-delete-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         150363,
                         104,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control612() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Send One-Time Access";
-            @__ctrl1.Value = "OneTimeAccess";
-            @__ctrl1.ImageUrl = "/images/black-key-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Send One-Time Access";
+            @__ctrl.Value = "OneTimeAccess";
+            @__ctrl.ImageUrl = "/images/black-key-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         150509,
                         113,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control613() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "View Documents";
-            @__ctrl1.Value = "Documents";
-            @__ctrl1.ImageUrl = "/images/black-document-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "View Documents";
+            @__ctrl.Value = "Documents";
+            @__ctrl.ImageUrl = "/images/black-document-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         150664,
                         108,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control614() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Copy Permalink";
-            @__ctrl1.Value = "Permalink";
-            @__ctrl1.ImageUrl = "/images/black-link-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Copy Permalink";
+            @__ctrl.Value = "Permalink";
+            @__ctrl.ImageUrl = "/images/black-link-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         150814,
                         104,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control615() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Show List View";
-            @__ctrl1.Value = "ListView";
-            @__ctrl1.ImageUrl = "/images/black-view-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Show List View";
+            @__ctrl.Value = "ListView";
+            @__ctrl.ImageUrl = "/images/black-view-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         150960,
                         103,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control616() {
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.Text = "Print List";
-            @__ctrl1.Value = "Print";
-            @__ctrl1.ImageUrl = "/images/black-print-16.png";
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Print List";
+            @__ctrl.Value = "Print";
+            @__ctrl.ImageUrl = "/images/black-print-16.png";
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         151105,
                         97,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -694,21 +622,19 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Image __BuildControl__control649() {
             global::System.Web.UI.WebControls.Image @__ctrl;
-            global::System.Web.UI.WebControls.Image @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.Image();
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "img1";
-            @__ctrl1.ImageUrl = "/images/key.png";
-            @__ctrl1.AlternateText = "Password ID View";
-            @__ctrl1.DataBinding += new global::System.EventHandler(this.__DataBinding__control649);
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "img1";
+            @__ctrl.ImageUrl = "/images/key.png";
+            @__ctrl.AlternateText = "Password ID View";
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control649);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         155841,
                         197,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -740,17 +666,15 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control652() {
             global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.DataBinding += new global::System.EventHandler(this.__DataBind__control652);
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control652);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         156441,
                         57,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -788,17 +712,15 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control656() {
             global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.DataBinding += new global::System.EventHandler(this.__DataBind__control656);
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control656);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         156938,
                         59,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -842,19 +764,17 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control659() {
             global::System.Web.UI.DataBoundLiteralControl @__ctrl;
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.DataBoundLiteralControl(2, 1);
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.DataBinding += new global::System.EventHandler(this.__DataBind__control659);
-            @__ctrl1.SetStaticString(0, "\r\n                                        <div style=\"word-break:break-all;\">\r\n                                        ");
-            @__ctrl1.SetStaticString(1, "\r\n                                        </div>\r\n                                        ");
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control659);
+            @__ctrl.SetStaticString(0, "\r\n                                        <div style=\"word-break:break-all;\">\r\n                                        ");
+            @__ctrl.SetStaticString(1, "\r\n                                        </div>\r\n                                        ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         157317,
                         259,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -869,41 +789,37 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control661() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("View Password");
-            @__ctrl1.TemplateControl = this;
+            @__ctrl = new global::System.Web.UI.LiteralControl("View Password");
+            @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         157900,
                         13,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControl__control660() {
             global::System.Web.UI.WebControls.LinkButton @__ctrl;
-            global::System.Web.UI.WebControls.LinkButton @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.LinkButton();
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "ViewPasswordButtonFromAuditing";
-            @__ctrl1.CssClass = "GridHyperlink";
-            @__ctrl1.CommandName = "ViewPasswordFromAuditing";
-            @__ctrl1.DataBinding += new global::System.EventHandler(this.__DataBinding__control660);
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ViewPasswordButtonFromAuditing";
+            @__ctrl.CssClass = "GridHyperlink";
+            @__ctrl.CommandName = "ViewPasswordFromAuditing";
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control660);
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control661();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         157576,
                         354,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -919,41 +835,37 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control667() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("View History");
-            @__ctrl1.TemplateControl = this;
+            @__ctrl = new global::System.Web.UI.LiteralControl("View History");
+            @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         158492,
                         12,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControl__control666() {
             global::System.Web.UI.WebControls.LinkButton @__ctrl;
-            global::System.Web.UI.WebControls.LinkButton @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.LinkButton();
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "ViewHistoryButtonFromAuditing";
-            @__ctrl1.CssClass = "GridHyperlink";
-            @__ctrl1.CommandName = "ViewHistoryFromAuditing";
-            @__ctrl1.DataBinding += new global::System.EventHandler(this.__DataBinding__control666);
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ViewHistoryButtonFromAuditing";
+            @__ctrl.CssClass = "GridHyperlink";
+            @__ctrl.CommandName = "ViewHistoryFromAuditing";
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control666);
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control667();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         158170,
                         351,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -969,41 +881,37 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control673() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("View Failed Reset History");
-            @__ctrl1.TemplateControl = this;
+            @__ctrl = new global::System.Web.UI.LiteralControl("View Failed Reset History");
+            @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         159120,
                         25,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControl__control672() {
             global::System.Web.UI.WebControls.LinkButton @__ctrl;
-            global::System.Web.UI.WebControls.LinkButton @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.WebControls.LinkButton();
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "ViewFailedResetHistoryButton";
-            @__ctrl1.CssClass = "GridHyperlink";
-            @__ctrl1.CommandName = "ViewFailedResetHistory";
-            @__ctrl1.DataBinding += new global::System.EventHandler(this.__DataBinding__control672);
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ViewFailedResetHistoryButton";
+            @__ctrl.CssClass = "GridHyperlink";
+            @__ctrl.CommandName = "ViewFailedResetHistory";
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control672);
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control673();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         158781,
                         381,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -1019,38 +927,34 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control664() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;");
-            @__ctrl1.TemplateControl = this;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;");
+            @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         158108,
                         13,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControl__control663() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("span");
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "LinkSpacer";
-            @__ctrl1.DataBinding += new global::System.EventHandler(this.__DataBinding__control663);
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("span");
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "LinkSpacer";
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control663);
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control664();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         157972,
                         156,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -1065,38 +969,34 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control670() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;");
-            @__ctrl1.TemplateControl = this;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;");
+            @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         158719,
                         13,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControl__control669() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("span");
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "LinkSpacer2";
-            @__ctrl1.DataBinding += new global::System.EventHandler(this.__DataBinding__control669);
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("span");
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "LinkSpacer2";
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control669);
             global::System.Web.UI.LiteralControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control670();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         158563,
                         176,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -1111,80 +1011,70 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control662() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                                        ");
-            @__ctrl1.TemplateControl = this;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                        ");
+            @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         157930,
                         42,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control665() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                                        ");
-            @__ctrl1.TemplateControl = this;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                        ");
+            @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         158128,
                         42,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control668() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                                        ");
-            @__ctrl1.TemplateControl = this;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                        ");
+            @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         158521,
                         42,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control671() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                                        ");
-            @__ctrl1.TemplateControl = this;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                        ");
+            @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         158739,
                         42,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control674() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                                    ");
-            @__ctrl1.TemplateControl = this;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                    ");
+            @__ctrl.TemplateControl = this;
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         159162,
                         38,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -1323,45 +1213,41 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadGrid __BuildControlgridPasswords() {
             global::Telerik.Web.UI.RadGrid @__ctrl;
-            global::Telerik.Web.UI.RadGrid @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadGrid();
-            this.gridPasswords = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "gridPasswords";
-            @__ctrl1.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);
-            @__ctrl1.AutoGenerateColumns = false;
-            global::Telerik.Web.UI.GridTableView @__ctrl2 = @__ctrl1.MasterTableView;
+            @__ctrl = new global::Telerik.Web.UI.RadGrid();
+            this.gridPasswords = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "gridPasswords";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100, global::System.Web.UI.WebControls.UnitType.Percentage);
+            @__ctrl.AutoGenerateColumns = false;
+            global::Telerik.Web.UI.GridTableView @__ctrl2 = @__ctrl.MasterTableView;
             this.__BuildControl__control632(@__ctrl2);
-            global::Telerik.Web.UI.GridGroupingSettings @__ctrl3 = @__ctrl1.GroupingSettings;
+            global::Telerik.Web.UI.GridGroupingSettings @__ctrl3 = @__ctrl.GroupingSettings;
             this.__BuildControl__control675(@__ctrl3);
-            global::Telerik.Web.UI.GridClientSettings @__ctrl4 = @__ctrl1.ClientSettings;
+            global::Telerik.Web.UI.GridClientSettings @__ctrl4 = @__ctrl.ClientSettings;
             this.__BuildControl__control676(@__ctrl4);
-            @__ctrl1.DataBound += new global::System.EventHandler(this.gridBound);
-            @__ctrl1.ItemCommand += new global::Telerik.Web.UI.GridCommandEventHandler(this.cmdGrid);
+            @__ctrl.DataBound += new global::System.EventHandler(this.gridBound);
+            @__ctrl.ItemCommand += new global::Telerik.Web.UI.GridCommandEventHandler(this.cmdGrid);
             // The audit rows come from gridPasswords_NeedDataSource.
-            @__ctrl1.NeedDataSource += new global::Telerik.Web.UI.GridNeedDataSourceEventHandler(this.gridPasswords_NeedDataSource);
+            @__ctrl.NeedDataSource += new global::Telerik.Web.UI.GridNeedDataSourceEventHandler(this.gridPasswords_NeedDataSource);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         153389,
                         6564,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control679() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n                        <!-- End of Recent Activity Grid -->\r\n                    ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                        <!-- End of Recent Activity Grid -->\r\n                    ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         159953,
                         84,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
@@ -1372,11 +1258,10 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadAjaxPanel __BuildControlRecentActivityPanel() {
             global::Telerik.Web.UI.RadAjaxPanel @__ctrl;
-            global::Telerik.Web.UI.RadAjaxPanel @__ctrl1;
-            @__ctrl1 = new global::Telerik.Web.UI.RadAjaxPanel();
-            this.RecentActivityPanel = @__ctrl1;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "RecentActivityPanel";
+            @__ctrl = new global::Telerik.Web.UI.RadAjaxPanel();
+            this.RecentActivityPanel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RecentActivityPanel";
             global::System.Web.UI.LiteralControl @__ctrl2;
             global::System.Web.UI.WebControls.Image @__ctrl3;
             global::System.Web.UI.LiteralControl @__ctrl4;
@@ -1387,7 +1272,7 @@ namespace ASP {
             global::Telerik.Web.UI.RadGrid @__ctrl9;
             global::System.Web.UI.LiteralControl @__ctrl10;
             @__ctrl2 = this.__BuildControl__control627();
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl1));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl2);
             @__ctrl3 = this.__BuildControlRecentyActivityImage();
             @__parser.AddParsedSubObject(@__ctrl3);
@@ -1406,27 +1291,24 @@ namespace ASP {
             @__ctrl10 = this.__BuildControl__control679();
             @__parser.AddParsedSubObject(@__ctrl10);
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         152603,
                         7457,
                         false});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control680() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl("\r\n            ");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n            ");
             this.__PageInspector_SetTraceData(new object[] {
-                        @__ctrl1,
+                        @__ctrl,
                         null,
                         160060,
                         14,
                         true});
-            @__ctrl = @__ctrl1;
             return @__ctrl;
         }
     }
