@@ -22,7 +22,7 @@ public class EditTests
     }
 
     [Fact]
-    public void Job5_SaveAnInlineEdit_StoresItEncryptedAndAudited()
+    public void SaveAnInlineEdit_StoresItEncryptedAndAudited()
     {
         int id = Site.AddPassword("Mail server", ("GenericField1", "alpha"), ("GenericField2", "old"));
 
@@ -120,7 +120,7 @@ public class EditTests
     }
 
     [Fact]
-    public void Job6_Autocomplete_MatchingTitles()
+    public void Autocomplete_MatchingTitles()
     {
         AddAutocompleteRows();
         b.Get();

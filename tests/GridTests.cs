@@ -14,7 +14,7 @@ public class GridTests
     public GridTests() => Site.Reset();
 
     [Fact]
-    public void Job1_OpenPage_RendersThePageWithTheListsPasswords()
+    public void OpenPage_RendersThePageWithTheListsPasswords()
     {
         Site.AddPassword("Mail server", ("GenericField1", "alpha"));
         Site.AddPassword("Backup", ("GenericField1", "beta"));
@@ -111,7 +111,7 @@ public class GridTests
     }
 
     [Fact]
-    public void Job2_SearchAndClear()
+    public void SearchAndClear()
     {
         Site.AddPassword("Mail server", ("GenericField1", "alpha"));
         Site.AddPassword("Backup", ("GenericField1", "beta"));
@@ -177,7 +177,7 @@ public class GridTests
     }
 
     [Fact]
-    public void Job3_ListViewFromTheQueryString_HidesTheField6Columns()
+    public void ListViewFromTheQueryString_HidesTheField6Columns()
     {
         ShowField6();
         b.Get();
@@ -191,7 +191,7 @@ public class GridTests
     }
 
     [Fact]
-    public void Job4_FilterAGenericFieldColumn()
+    public void FilterAGenericFieldColumn()
     {
         Site.AddPassword("Mail server", ("GenericField1", "alpha"));
         Site.AddPassword("Backup", ("GenericField1", "beta"));
@@ -219,7 +219,7 @@ public class GridTests
     }
 
     [Fact]
-    public void Job8_SortByAColumnHeader_DescendingThenAscending()
+    public void SortByAColumnHeader_DescendingThenAscending()
     {
         Site.AddPassword("a", ("GenericField1", "mike"));
         Site.AddPassword("b", ("GenericField1", "zulu"));
@@ -237,7 +237,7 @@ public class GridTests
     static void Setting(string name, string value) => Site.Exec("UPDATE Settings SET SettingValue = @p1 WHERE SettingName = @p0", name, value);
 
     [Fact]
-    public void Job9_CustomColumn_FromTheSettingsHeading()
+    public void CustomColumn_FromTheSettingsHeading()
     {
         Setting("GenericField7Heading", "Seventh");
         Site.AddPassword("Mail server", ("GenericField1", "alpha"), ("GenericField7", "seven-a"));

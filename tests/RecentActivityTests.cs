@@ -16,7 +16,7 @@ public class RecentActivityTests
                   DateTime.UtcNow.AddDays(-daysAgo).AddMinutes(-1), activity, passwordID, listID, description);
 
     [Fact]
-    public void Job10_RecentActivity_ShowsTheListsAuditOfThePast30Days()
+    public void RecentActivity_ShowsTheListsAuditOfThePast30Days()
     {
         Audit("Password Updated", 7, 1, 0, "Changed <b>it</b>");
         Audit("Too old", 7, 1, 31, "old");
@@ -68,7 +68,7 @@ public class RecentActivityTests
     }
 
     [Fact]
-    public void Job12_FilterAuditing_ShowsThatPasswordsRecordsOnly()
+    public void FilterAuditing_ShowsThatPasswordsRecordsOnly()
     {
         int mail = Site.AddPassword("Mail server", ("GenericField1", "alpha"));
         Audit("Password Viewed", mail, 1, 0, "mail viewed");

@@ -39,7 +39,7 @@ function __doPostBack(target, arg) { posted.push(target); }
     static string Js(string s) => HttpUtility.JavaScriptStringEncode(s, true);
 
     [Fact]
-    public void Job11_ShowAMaskedPassword_ThroughGetValueButton()
+    public void ShowAMaskedPassword_ThroughGetValueButton()
     {
         Site.AddPassword("Mail server", ("GenericField1", "alpha"), ("GenericField2", "s3cret-two"));
         b.Get();
@@ -138,7 +138,7 @@ function __doPostBack(target, arg) { posted.push(target); }
     }
 
     [Fact]
-    public void Job12_StatusImageScripts_BringRecentActivityIntoViewAndShowTheMessage()
+    public void StatusImageScripts_BringRecentActivityIntoViewAndShowTheMessage()
     {
         b.Get();
 

@@ -588,7 +588,7 @@ namespace ASP {
             
             // The column collection is filled in place. Columns are added in order, and that order
             // is their starting display order.
-            Telerik.Web.UI.GridColumnCollection __ctrl1 = ((Telerik.Web.UI.GridColumnCollection)(__ctrl.Columns));
+            Telerik.Web.UI.GridColumnCollection __ctrl1 = __ctrl.Columns;
             
             this.__BuildControl__control206(__ctrl1);
         }
@@ -653,11 +653,11 @@ namespace ASP {
             
             __ctrl.EnableRowHoverStyle = true;
             
-            Telerik.Web.UI.GridSelecting __ctrl1 = ((Telerik.Web.UI.GridSelecting)(__ctrl.Selecting));
+            Telerik.Web.UI.GridSelecting __ctrl1 = __ctrl.Selecting;
             
             this.__BuildControl__control571(__ctrl1);
             
-            Telerik.Web.UI.GridResizing __ctrl2 = ((Telerik.Web.UI.GridResizing)(__ctrl.Resizing));
+            Telerik.Web.UI.GridResizing __ctrl2 = __ctrl.Resizing;
             
             this.__BuildControl__control572(__ctrl2);
         }
@@ -684,7 +684,7 @@ namespace ASP {
             
             __ctrl.EnableTheming = true;
             
-            Telerik.Web.UI.AnimationSettings __ctrl1 = ((Telerik.Web.UI.AnimationSettings)(__ctrl.CollapseAnimation));
+            Telerik.Web.UI.AnimationSettings __ctrl1 = __ctrl.CollapseAnimation;
             
             this.__BuildControl__control574(__ctrl1);
         }
@@ -743,19 +743,19 @@ namespace ASP {
             __ctrl.DataBound += new System.EventHandler(this.PasswordListGrid_DataBound);
             __ctrl.Init += new System.EventHandler(this.PasswordListGrid_Init);
             
-            Telerik.Web.UI.GridTableView __ctrl1 = ((Telerik.Web.UI.GridTableView)(__ctrl.MasterTableView));
+            Telerik.Web.UI.GridTableView __ctrl1 = __ctrl.MasterTableView;
             
             this.__BuildControl__control205(__ctrl1);
             
-            Telerik.Web.UI.GridGroupingSettings __ctrl2 = ((Telerik.Web.UI.GridGroupingSettings)(__ctrl.GroupingSettings));
+            Telerik.Web.UI.GridGroupingSettings __ctrl2 = __ctrl.GroupingSettings;
             
             this.__BuildControl__control569(__ctrl2);
             
-            Telerik.Web.UI.GridClientSettings __ctrl3 = ((Telerik.Web.UI.GridClientSettings)(__ctrl.ClientSettings));
+            Telerik.Web.UI.GridClientSettings __ctrl3 = __ctrl.ClientSettings;
             
             this.__BuildControl__control570(__ctrl3);
             
-            Telerik.Web.UI.GridFilterMenu __ctrl4 = ((Telerik.Web.UI.GridFilterMenu)(__ctrl.FilterMenu));
+            Telerik.Web.UI.GridFilterMenu __ctrl4 = __ctrl.FilterMenu;
             
             this.__BuildControl__control573(__ctrl4);
             
