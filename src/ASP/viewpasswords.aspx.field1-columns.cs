@@ -248,15 +248,9 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(__ctrl1.BindingContainer));
 
-    __ctrl1.SetDataBoundString(0, EncodeScriptArgument(this.Eval("GenericField1")));
-    __ctrl1.SetDataBoundString(1, EncodeScriptArgument(this.Eval("PasswordID")));
+    __ctrl1.SetDataBoundString(0, EncodeLaunchArgument(this.Eval("GenericField1")));
+    __ctrl1.SetDataBoundString(1, EncodeLaunchArgument(this.Eval("PasswordID")));
     __ctrl1.SetDataBoundString(2, global::System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(((global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()) == null)) || (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()), "", false) == 0), "none", "block"), global::System.Globalization.CultureInfo.CurrentCulture));
-  }
-
-  private static string EncodeScriptArgument(object value) {
-    string text = global::System.Convert.ToString(value, global::System.Globalization.CultureInfo.CurrentCulture);
-    string encoded = global::System.Web.HttpUtility.JavaScriptStringEncode(text).Replace("%", "\\u0025");
-    return global::System.Web.HttpUtility.HtmlAttributeEncode(encoded);
   }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -441,8 +435,8 @@ public partial class passwords_shared_viewpasswords_aspx : global::passwords_Sha
 
     Container = ((Telerik.Web.UI.GridItem)(__ctrl1.BindingContainer));
 
-    __ctrl1.SetDataBoundString(0, EncodeScriptArgument(this.Eval("GenericField1")));
-    __ctrl1.SetDataBoundString(1, EncodeScriptArgument(this.Eval("PasswordID")));
+    __ctrl1.SetDataBoundString(0, EncodeLaunchArgument(this.Eval("GenericField1")));
+    __ctrl1.SetDataBoundString(1, EncodeLaunchArgument(this.Eval("PasswordID")));
     __ctrl1.SetDataBoundString(2, global::System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(((object)global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()) == (object)System.DBNull.Value) | (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(global::System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField1").ToString()), "", false) == 0), "&nbsp;", global::System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField1"))), global::System.Globalization.CultureInfo.CurrentCulture));
   }
 

@@ -82,7 +82,7 @@ namespace ASP
             DataBoundLiteralControl literal = (DataBoundLiteralControl)sender;
             GridItem container = (GridItem)literal.BindingContainer;
 
-            literal.SetDataBoundString(0, EncodeScriptUrlArgument(Eval("GenericField6")));
+            literal.SetDataBoundString(0, EncodeForScriptHref(Eval("GenericField6")));
             literal.SetDataBoundString(1, Convert.ToString(Eval("PasswordID"), CultureInfo.CurrentCulture));
             literal.SetDataBoundString(2, HttpUtility.HtmlEncode(DataBinder.Eval(container.DataItem, "GenericField6").ToString()) == "" ? "none" : "block");
         }
@@ -190,7 +190,7 @@ namespace ASP
             DataBoundLiteralControl literal = (DataBoundLiteralControl)sender;
             GridItem container = (GridItem)literal.BindingContainer;
 
-            literal.SetDataBoundString(0, EncodeScriptUrlArgument(Eval("GenericField6")));
+            literal.SetDataBoundString(0, EncodeForScriptHref(Eval("GenericField6")));
             literal.SetDataBoundString(1, Convert.ToString(Eval("PasswordID"), CultureInfo.CurrentCulture));
             literal.SetDataBoundString(2, DataBinder.Eval(container.DataItem, "GenericField6").ToString() == "" ? "&nbsp;" : HttpUtility.HtmlEncode(Eval("GenericField6")));
         }

@@ -75,14 +75,9 @@ namespace ASP {
             System.Web.UI.DataBoundLiteralControl target;
             target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, EncodeScriptUrlArgument(this.Eval("GenericField7")));
+            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField7")));
             target.SetDataBoundString(1, System.Convert.ToString(this.Eval("PasswordID"), System.Globalization.CultureInfo.CurrentCulture));
             target.SetDataBoundString(2, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField7").ToString()), "", false) == 0, "none", "block"), System.Globalization.CultureInfo.CurrentCulture));
-        }
-        
-        private static string EncodeScriptUrlArgument(object value) {
-            string encoded = System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture));
-            return System.Web.HttpUtility.HtmlAttributeEncode(encoded.Replace("%", "%25"));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -205,7 +200,7 @@ namespace ASP {
             System.Web.UI.DataBoundLiteralControl target;
             target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Container = ((Telerik.Web.UI.GridItem)(target.BindingContainer));
-            target.SetDataBoundString(0, EncodeScriptUrlArgument(this.Eval("GenericField7")));
+            target.SetDataBoundString(0, EncodeForScriptHref(this.Eval("GenericField7")));
             target.SetDataBoundString(1, System.Convert.ToString(this.Eval("PasswordID"), System.Globalization.CultureInfo.CurrentCulture));
             target.SetDataBoundString(2, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(((object)(System.Web.HttpUtility.HtmlEncode(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField7").ToString())) == ((object)(System.DBNull.Value))) || (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(System.Web.UI.DataBinder.Eval(Container.DataItem, "GenericField7").ToString(), "", false) == 0), "&nbsp;", System.Web.HttpUtility.HtmlEncode(this.Eval("GenericField7"))), System.Globalization.CultureInfo.CurrentCulture));
         }
